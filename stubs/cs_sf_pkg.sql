@@ -1,0 +1,217 @@
+-- Stand-in for the Oracle package CS_SF_PKG, played by MariaDB (database CS_SF_PKG).
+-- One stored procedure per routine of the package, named like the routine, whose parameters have
+-- exactly the names and order of the routine's delegate in src/ (without p_transaccion).
+-- Plain tables hold what the routines write. Business errors come back in p_mensaje_error as
+-- Spanish text and change nothing; success leaves it NULL. Loaded by stubs/start-mariadb.
+
+DROP DATABASE IF EXISTS CS_SF_PKG;
+CREATE DATABASE CS_SF_PKG CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
+USE CS_SF_PKG;
+
+-- Razones sociales, con su riesgo concedido (RIESGOCON), que ninguna rutina escribe.
+CREATE TABLE RSOCIAL (
+  RSOCIAL_COD VARCHAR(20) NOT NULL PRIMARY KEY,
+  RSOCIAL_NOM VARCHAR(40),
+  RIESGOCON DECIMAL(20,6)
+);
+
+-- Condiciones de pago de una razón social.
+CREATE TABLE RSOCCONDI (
+  RSOCIAL_COD VARCHAR(20) NOT NULL,
+  RSOCCONDI_COD VARCHAR(4) NOT NULL,
+  DESCRIP VARCHAR(40), FPAGO_COD VARCHAR(6),
+  DIAPAG1 INT, DIAPAG2 INT, DIAPAG3 INT, DIAPAG4 INT, FIN_MES_SN VARCHAR(1),
+  PRIMARY KEY (RSOCIAL_COD, RSOCCONDI_COD)
+);
+
+-- Clientes y proveedores: el código es único dentro de (grupo, tipo).
+CREATE TABLE GGCLIPR (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, EMP_COD VARCHAR(4), TIP_VC VARCHAR(1) NOT NULL, COD INT NOT NULL,
+  SF_GGCLIPR VARCHAR(18), NOMBRE VARCHAR(40), RSOCIAL_COD VARCHAR(20), WEB VARCHAR(40),
+  MONEDAS_COD VARCHAR(4), IDIOMAS_COD VARCHAR(4), GGESTADO_COD VARCHAR(4), CENTRAL_COD INT,
+  F_ALTA DATETIME, F_BAJA DATETIME, GGMENVIO_COD VARCHAR(4), GGVEHICULO_COD VARCHAR(10),
+  PORTES_PD VARCHAR(1), GGALBTIP_COD VARCHAR(8), ALBVAL_SN VARCHAR(1), TIPFACTALB INT,
+  GATARIFTIP_DEF VARCHAR(4), GGFACAGRUP_COD VARCHAR(10), N_COPFACTU INT, N_COPFACCLI INT,
+  GVFACNIVEL_COD INT, GGCLIPR_FAC INT, FACTUTIPO_COD VARCHAR(6), GAUNITIP_PR VARCHAR(4),
+  DETALIVA_SN VARCHAR(1), MODO_FIRMA_FACT VARCHAR(1), NCODPROVE VARCHAR(15), GVAGENTE_COD INT,
+  RSOCCONDI_COD VARCHAR(4),
+  RSOCDIR_SOC VARCHAR(6), RSOCDIR_ENV VARCHAR(6), RSOCDIR_FAC VARCHAR(6), RSOCDIR_COR VARCHAR(6),
+  RSOCDIR_PAG VARCHAR(6),
+  PRIMARY KEY (EMPGRUPO_COD, TIP_VC, COD)
+);
+
+DELIMITER //
+
+-- Regla de los tríos (p_x, p_x_ant, p_x_mod) de las rutinas MODIFICA_*: p_x_mod NULL deja el
+-- valor actual, '' lo vacía y cualquier otro texto lo cambia a p_x.
+CREATE FUNCTION VALOR_MODIFICADO(p_actual VARCHAR(4000), p_valor VARCHAR(4000), p_mod VARCHAR(4000))
+  RETURNS VARCHAR(4000) DETERMINISTIC
+  RETURN CASE WHEN p_mod IS NULL THEN p_actual WHEN p_mod = '' THEN NULL ELSE p_valor END //
+
+CREATE PROCEDURE CREA_CLIENTE(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_sf_ggclipr VARCHAR(18), IN p_nombre VARCHAR(40), IN p_rsocial_cod VARCHAR(20),
+  IN p_rsocial_nom VARCHAR(40), IN p_web VARCHAR(40), IN p_monedas_cod VARCHAR(4),
+  IN p_idiomas_cod VARCHAR(4), IN p_ggestado_cod VARCHAR(4), IN p_central_cod INT,
+  IN p_f_alta DATETIME, IN p_f_baja DATETIME, IN p_ggmenvio_cod VARCHAR(4),
+  IN p_ggvehiculo_cod VARCHAR(10), IN p_portes_pd VARCHAR(1), IN p_ggalbtip_cod VARCHAR(8),
+  IN p_albval_sn VARCHAR(1), IN p_tipfactalb INT, IN p_gatariftip_def VARCHAR(4),
+  IN p_ggfacagrup_cod VARCHAR(10), IN p_n_copfactu INT, IN p_n_copfaccli INT, IN p_gvfacnivel_cod INT,
+  IN p_ggclipr_fac INT, IN p_factutipo_cod VARCHAR(6), IN p_gaunitip_pr VARCHAR(4),
+  IN p_detaliva_sn VARCHAR(1), IN p_modo_firma_fact VARCHAR(1), IN p_ncodprove VARCHAR(15),
+  IN p_gvagente_cod INT, IN p_rsoccondi_cod VARCHAR(4), IN p_descrip VARCHAR(40),
+  IN p_fpago_cod VARCHAR(6), IN p_diapag1 INT, IN p_diapag2 INT, IN p_diapag3 INT, IN p_diapag4 INT,
+  IN p_fin_mes_sn VARCHAR(1), IN p_culture_info VARCHAR(10), OUT p_ggclipr_cod INT,
+  OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_ggclipr_cod = NULL, p_mensaje_error = NULL;
+  IF IFNULL(p_nombre, '') = '' THEN
+    SET p_mensaje_error = 'El nombre del cliente es obligatorio';
+  ELSEIF IFNULL(p_rsocial_cod, '') = '' THEN
+    SET p_mensaje_error = 'La razón social del cliente es obligatoria';
+  ELSE
+    IF NOT EXISTS (SELECT 1 FROM RSOCIAL WHERE RSOCIAL_COD = p_rsocial_cod) THEN
+      INSERT INTO RSOCIAL (RSOCIAL_COD, RSOCIAL_NOM) VALUES (p_rsocial_cod, p_rsocial_nom);
+    END IF;
+    IF p_rsoccondi_cod IS NOT NULL
+       AND NOT EXISTS (SELECT 1 FROM RSOCCONDI WHERE RSOCIAL_COD = p_rsocial_cod AND RSOCCONDI_COD = p_rsoccondi_cod) THEN
+      INSERT INTO RSOCCONDI (RSOCIAL_COD, RSOCCONDI_COD, DESCRIP, FPAGO_COD, DIAPAG1, DIAPAG2, DIAPAG3, DIAPAG4, FIN_MES_SN)
+        VALUES (p_rsocial_cod, p_rsoccondi_cod, p_descrip, p_fpago_cod, p_diapag1, p_diapag2, p_diapag3, p_diapag4, p_fin_mes_sn);
+    END IF;
+    SELECT IFNULL(MAX(COD), 0) + 1 INTO p_ggclipr_cod FROM GGCLIPR
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc;
+    INSERT INTO GGCLIPR (EMPGRUPO_COD, EMP_COD, TIP_VC, COD, SF_GGCLIPR, NOMBRE, RSOCIAL_COD, WEB, MONEDAS_COD,
+        IDIOMAS_COD, GGESTADO_COD, CENTRAL_COD, F_ALTA, F_BAJA, GGMENVIO_COD, GGVEHICULO_COD, PORTES_PD,
+        GGALBTIP_COD, ALBVAL_SN, TIPFACTALB, GATARIFTIP_DEF, GGFACAGRUP_COD, N_COPFACTU, N_COPFACCLI,
+        GVFACNIVEL_COD, GGCLIPR_FAC, FACTUTIPO_COD, GAUNITIP_PR, DETALIVA_SN, MODO_FIRMA_FACT, NCODPROVE,
+        GVAGENTE_COD, RSOCCONDI_COD)
+      VALUES (p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_sf_ggclipr, p_nombre, p_rsocial_cod, p_web,
+        p_monedas_cod, p_idiomas_cod, p_ggestado_cod, p_central_cod, p_f_alta, p_f_baja, p_ggmenvio_cod,
+        p_ggvehiculo_cod, p_portes_pd, p_ggalbtip_cod, p_albval_sn, p_tipfactalb, p_gatariftip_def,
+        p_ggfacagrup_cod, p_n_copfactu, p_n_copfaccli, p_gvfacnivel_cod, p_ggclipr_fac, p_factutipo_cod,
+        p_gaunitip_pr, p_detaliva_sn, p_modo_firma_fact, p_ncodprove, p_gvagente_cod, p_rsoccondi_cod);
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_CLIENTE(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_nombre VARCHAR(40), IN p_nombre_ant VARCHAR(40), IN p_nombre_mod VARCHAR(4000),
+  IN p_web VARCHAR(40), IN p_web_ant VARCHAR(40), IN p_web_mod VARCHAR(4000),
+  IN p_monedas_cod VARCHAR(4), IN p_monedas_cod_ant VARCHAR(4), IN p_monedas_cod_mod VARCHAR(4000),
+  IN p_idiomas_cod VARCHAR(4), IN p_idiomas_cod_ant VARCHAR(4), IN p_idiomas_cod_mod VARCHAR(4000),
+  IN p_gestado_cod VARCHAR(4), IN p_gestado_cod_ant VARCHAR(4), IN p_gestado_cod_mod VARCHAR(4000),
+  IN p_central_cod INT, IN p_central_cod_ant INT, IN p_central_cod_mod VARCHAR(4000),
+  IN p_f_alta DATETIME, IN p_f_alta_ant DATETIME, IN p_f_alta_mod VARCHAR(4000),
+  IN p_f_baja DATETIME, IN p_f_baja_ant DATETIME, IN p_f_baja_mod VARCHAR(4000),
+  IN p_ggmenvio_cod VARCHAR(4), IN p_ggmenvio_cod_ant VARCHAR(4), IN p_ggmenvio_cod_mod VARCHAR(4000),
+  IN p_ggvehiculo_cod VARCHAR(10), IN p_ggvehiculo_cod_ant VARCHAR(10), IN p_ggvehiculo_cod_mod VARCHAR(4000),
+  IN p_portes_pd VARCHAR(1), IN p_portes_pd_ant VARCHAR(1), IN p_portes_pd_mod VARCHAR(4000),
+  IN p_ggalbtip_cod VARCHAR(8), IN p_ggalbtip_cod_ant VARCHAR(8), IN p_ggalbtip_cod_mod VARCHAR(4000),
+  IN p_albval_sn VARCHAR(1), IN p_albval_sn_ant VARCHAR(1), IN p_albval_sn_mod VARCHAR(4000),
+  IN p_tipfactalb INT, IN p_tipfactalb_ant INT, IN p_tipfactalb_mod VARCHAR(4000),
+  IN p_gatariftip_def VARCHAR(4), IN p_gatariftip_def_ant VARCHAR(4), IN p_gatariftip_def_mod VARCHAR(4000),
+  IN p_ggfacagrup_cod VARCHAR(10), IN p_ggfacagrup_cod_ant VARCHAR(10), IN p_ggfacagrup_cod_mod VARCHAR(4000),
+  IN p_n_copfactu INT, IN p_n_copfactu_ant INT, IN p_n_copfactu_mod VARCHAR(4000),
+  IN p_n_copfaccli INT, IN p_n_copfaccli_ant INT, IN p_n_copfaccli_mod VARCHAR(4000),
+  IN p_gvfacnivel_cod INT, IN p_gvfacnivel_cod_ant INT, IN p_gvfacnivel_cod_mod VARCHAR(4000),
+  IN p_ggclipr_fac INT, IN p_ggclipr_fac_ant INT, IN p_ggclipr_fac_mod VARCHAR(4000),
+  IN p_factutipo_cod VARCHAR(6), IN p_factutipo_cod_ant VARCHAR(6), IN p_factutipo_cod_mod VARCHAR(4000),
+  IN p_gaunitip_pr VARCHAR(4), IN p_gaunitip_pr_ant VARCHAR(4), IN p_gaunitip_pr_mod VARCHAR(4000),
+  IN p_detaliva_sn VARCHAR(1), IN p_detaliva_sn_ant VARCHAR(1), IN p_detaliva_sn_mod VARCHAR(4000),
+  IN p_modo_firma_fact VARCHAR(1), IN p_modo_firma_fact_ant VARCHAR(1), IN p_modo_firma_fact_mod VARCHAR(4000),
+  IN p_ncodprove VARCHAR(15), IN p_ncodprove_ant VARCHAR(15), IN p_ncodprove_mod VARCHAR(4000),
+  IN p_gvagente_cod INT, IN p_gvagente_cod_ant INT, IN p_gvagente_cod_mod VARCHAR(4000),
+  IN p_rsoccondi_cod VARCHAR(4), IN p_rsoccondi_cod_ant VARCHAR(4), IN p_rsoccondi_cod_mod VARCHAR(4000),
+  IN p_descrip VARCHAR(40), IN p_descrip_ant VARCHAR(40), IN p_descrip_mod VARCHAR(4000),
+  IN p_fpago_cod VARCHAR(6), IN p_fpago_cod_ant VARCHAR(6), IN p_fpago_cod_mod VARCHAR(4000),
+  IN p_diapag1 INT, IN p_diapag1_ant INT, IN p_diapag1_mod VARCHAR(4000),
+  IN p_diapag2 INT, IN p_diapag2_ant INT, IN p_diapag2_mod VARCHAR(4000),
+  IN p_diapag3 INT, IN p_diapag3_ant INT, IN p_diapag3_mod VARCHAR(4000),
+  IN p_diapag4 INT, IN p_diapag4_ant INT, IN p_diapag4_mod VARCHAR(4000),
+  IN p_fin_mes_sn VARCHAR(1), IN p_fin_mes_sn_ant VARCHAR(1), IN p_fin_mes_sn_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  DECLARE l_rsocial_cod VARCHAR(20);
+  DECLARE l_rsoccondi_cod VARCHAR(4);
+  SET p_mensaje_error = NULL;
+  IF NOT EXISTS (SELECT 1 FROM GGCLIPR WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND COD = p_ggclipr_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSE
+    UPDATE GGCLIPR SET
+        NOMBRE = VALOR_MODIFICADO(NOMBRE, p_nombre, p_nombre_mod),
+        WEB = VALOR_MODIFICADO(WEB, p_web, p_web_mod),
+        MONEDAS_COD = VALOR_MODIFICADO(MONEDAS_COD, p_monedas_cod, p_monedas_cod_mod),
+        IDIOMAS_COD = VALOR_MODIFICADO(IDIOMAS_COD, p_idiomas_cod, p_idiomas_cod_mod),
+        GGESTADO_COD = VALOR_MODIFICADO(GGESTADO_COD, p_gestado_cod, p_gestado_cod_mod),
+        CENTRAL_COD = VALOR_MODIFICADO(CENTRAL_COD, p_central_cod, p_central_cod_mod),
+        F_ALTA = VALOR_MODIFICADO(F_ALTA, p_f_alta, p_f_alta_mod),
+        F_BAJA = VALOR_MODIFICADO(F_BAJA, p_f_baja, p_f_baja_mod),
+        GGMENVIO_COD = VALOR_MODIFICADO(GGMENVIO_COD, p_ggmenvio_cod, p_ggmenvio_cod_mod),
+        GGVEHICULO_COD = VALOR_MODIFICADO(GGVEHICULO_COD, p_ggvehiculo_cod, p_ggvehiculo_cod_mod),
+        PORTES_PD = VALOR_MODIFICADO(PORTES_PD, p_portes_pd, p_portes_pd_mod),
+        GGALBTIP_COD = VALOR_MODIFICADO(GGALBTIP_COD, p_ggalbtip_cod, p_ggalbtip_cod_mod),
+        ALBVAL_SN = VALOR_MODIFICADO(ALBVAL_SN, p_albval_sn, p_albval_sn_mod),
+        TIPFACTALB = VALOR_MODIFICADO(TIPFACTALB, p_tipfactalb, p_tipfactalb_mod),
+        GATARIFTIP_DEF = VALOR_MODIFICADO(GATARIFTIP_DEF, p_gatariftip_def, p_gatariftip_def_mod),
+        GGFACAGRUP_COD = VALOR_MODIFICADO(GGFACAGRUP_COD, p_ggfacagrup_cod, p_ggfacagrup_cod_mod),
+        N_COPFACTU = VALOR_MODIFICADO(N_COPFACTU, p_n_copfactu, p_n_copfactu_mod),
+        N_COPFACCLI = VALOR_MODIFICADO(N_COPFACCLI, p_n_copfaccli, p_n_copfaccli_mod),
+        GVFACNIVEL_COD = VALOR_MODIFICADO(GVFACNIVEL_COD, p_gvfacnivel_cod, p_gvfacnivel_cod_mod),
+        GGCLIPR_FAC = VALOR_MODIFICADO(GGCLIPR_FAC, p_ggclipr_fac, p_ggclipr_fac_mod),
+        FACTUTIPO_COD = VALOR_MODIFICADO(FACTUTIPO_COD, p_factutipo_cod, p_factutipo_cod_mod),
+        GAUNITIP_PR = VALOR_MODIFICADO(GAUNITIP_PR, p_gaunitip_pr, p_gaunitip_pr_mod),
+        DETALIVA_SN = VALOR_MODIFICADO(DETALIVA_SN, p_detaliva_sn, p_detaliva_sn_mod),
+        MODO_FIRMA_FACT = VALOR_MODIFICADO(MODO_FIRMA_FACT, p_modo_firma_fact, p_modo_firma_fact_mod),
+        NCODPROVE = VALOR_MODIFICADO(NCODPROVE, p_ncodprove, p_ncodprove_mod),
+        GVAGENTE_COD = VALOR_MODIFICADO(GVAGENTE_COD, p_gvagente_cod, p_gvagente_cod_mod),
+        RSOCCONDI_COD = VALOR_MODIFICADO(RSOCCONDI_COD, p_rsoccondi_cod, p_rsoccondi_cod_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND COD = p_ggclipr_cod;
+    SELECT RSOCIAL_COD, RSOCCONDI_COD INTO l_rsocial_cod, l_rsoccondi_cod FROM GGCLIPR
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND COD = p_ggclipr_cod;
+    UPDATE RSOCCONDI SET
+        DESCRIP = VALOR_MODIFICADO(DESCRIP, p_descrip, p_descrip_mod),
+        FPAGO_COD = VALOR_MODIFICADO(FPAGO_COD, p_fpago_cod, p_fpago_cod_mod),
+        DIAPAG1 = VALOR_MODIFICADO(DIAPAG1, p_diapag1, p_diapag1_mod),
+        DIAPAG2 = VALOR_MODIFICADO(DIAPAG2, p_diapag2, p_diapag2_mod),
+        DIAPAG3 = VALOR_MODIFICADO(DIAPAG3, p_diapag3, p_diapag3_mod),
+        DIAPAG4 = VALOR_MODIFICADO(DIAPAG4, p_diapag4, p_diapag4_mod),
+        FIN_MES_SN = VALOR_MODIFICADO(FIN_MES_SN, p_fin_mes_sn, p_fin_mes_sn_mod)
+      WHERE RSOCIAL_COD = l_rsocial_cod AND RSOCCONDI_COD = l_rsoccondi_cod;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_CLIENTE_PROVEEDOR(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_cod INT,
+  IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT C.EMPGRUPO_COD, C.EMP_COD, C.TIP_VC, C.COD, C.SF_GGCLIPR, C.NOMBRE, C.RSOCIAL_COD, R.RSOCIAL_NOM,
+         C.WEB, C.MONEDAS_COD, C.IDIOMAS_COD, C.GGESTADO_COD, C.CENTRAL_COD, C.F_ALTA, C.F_BAJA,
+         C.GGMENVIO_COD, C.GGVEHICULO_COD, C.PORTES_PD, C.GGALBTIP_COD, C.ALBVAL_SN, C.TIPFACTALB,
+         C.GATARIFTIP_DEF, C.GGFACAGRUP_COD, C.N_COPFACTU, C.N_COPFACCLI, C.GVFACNIVEL_COD, C.GGCLIPR_FAC,
+         C.FACTUTIPO_COD, C.GAUNITIP_PR, C.DETALIVA_SN, C.MODO_FIRMA_FACT, C.NCODPROVE, C.GVAGENTE_COD,
+         C.RSOCCONDI_COD, R.RIESGOCON, C.RSOCDIR_SOC, C.RSOCDIR_ENV, C.RSOCDIR_FAC, C.RSOCDIR_COR, C.RSOCDIR_PAG
+    FROM GGCLIPR C LEFT JOIN RSOCIAL R ON R.RSOCIAL_COD = C.RSOCIAL_COD
+    WHERE (p_empgrupo_cod IS NULL OR C.EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_emp_cod IS NULL OR C.EMP_COD = p_emp_cod)
+      AND (p_tip_vc IS NULL OR C.TIP_VC = p_tip_vc)
+      AND (p_cod IS NULL OR C.COD = p_cod)
+    ORDER BY C.EMPGRUPO_COD, C.TIP_VC, C.COD;
+END //
+
+CREATE PROCEDURE DAME_RSOCIAL(
+  IN p_rsocial_cod VARCHAR(20), IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT RIESGOCON FROM RSOCIAL WHERE p_rsocial_cod IS NULL OR RSOCIAL_COD = p_rsocial_cod;
+END //
+
+CREATE PROCEDURE DAME_RSOCCONDI(
+  IN p_rsocial_cod VARCHAR(20), IN p_rsoccondi_cod VARCHAR(4), IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT DESCRIP, FPAGO_COD, DIAPAG1, DIAPAG2, DIAPAG3, DIAPAG4, FIN_MES_SN FROM RSOCCONDI
+    WHERE (p_rsocial_cod IS NULL OR RSOCIAL_COD = p_rsocial_cod)
+      AND (p_rsoccondi_cod IS NULL OR RSOCCONDI_COD = p_rsoccondi_cod)
+    ORDER BY RSOCIAL_COD, RSOCCONDI_COD;
+END //
+
+DELIMITER ;
