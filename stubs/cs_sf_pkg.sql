@@ -5,7 +5,7 @@
 -- Spanish text and change nothing; success leaves it NULL. Loaded by stubs/start-mariadb.
 
 DROP DATABASE IF EXISTS CS_SF_PKG;
-CREATE DATABASE CS_SF_PKG CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
+CREATE DATABASE CS_SF_PKG CHARACTER SET utf8mb4 COLLATE utf8mb4_bin;
 USE CS_SF_PKG;
 
 -- Razones sociales, con su riesgo concedido (RIESGOCON), que ninguna rutina escribe.
@@ -47,6 +47,11 @@ DELIMITER //
 CREATE FUNCTION VALOR_MODIFICADO(p_actual VARCHAR(4000), p_valor VARCHAR(4000), p_mod VARCHAR(4000))
   RETURNS VARCHAR(4000) DETERMINISTIC
   RETURN CASE WHEN p_mod IS NULL THEN p_actual WHEN p_mod = '' THEN NULL ELSE p_valor END //
+
+CREATE FUNCTION CLIENTE_EXISTE(p_empgrupo_cod VARCHAR(4), p_emp_cod VARCHAR(4), p_tip_vc VARCHAR(1), p_cod INT)
+  RETURNS BOOLEAN READS SQL DATA
+  RETURN EXISTS (SELECT 1 FROM GGCLIPR WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND COD = p_cod) //
 
 CREATE PROCEDURE CREA_CLIENTE(
   IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
@@ -134,8 +139,7 @@ BEGIN
   DECLARE l_rsocial_cod VARCHAR(20);
   DECLARE l_rsoccondi_cod VARCHAR(4);
   SET p_mensaje_error = NULL;
-  IF NOT EXISTS (SELECT 1 FROM GGCLIPR WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
-                 AND TIP_VC = p_tip_vc AND COD = p_ggclipr_cod) THEN
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod) THEN
     SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_ggclipr_cod, ''));
   ELSE
     UPDATE GGCLIPR SET
@@ -212,6 +216,246 @@ BEGIN
     WHERE (p_rsocial_cod IS NULL OR RSOCIAL_COD = p_rsocial_cod)
       AND (p_rsoccondi_cod IS NULL OR RSOCCONDI_COD = p_rsoccondi_cod)
     ORDER BY RSOCIAL_COD, RSOCCONDI_COD;
+END //
+
+DELIMITER ;
+
+-- Direcciones ------------------------------------------------------------------------------------
+
+-- Países y provincias de referencia, que ninguna rutina escribe.
+CREATE TABLE PAISES (
+  ISO_COD VARCHAR(2) NOT NULL PRIMARY KEY, PAISES_COD VARCHAR(4), PAISES_NOM VARCHAR(40)
+);
+INSERT INTO PAISES VALUES ('ES', 'ESP', 'España'), ('FR', 'FRA', 'Francia'), ('PT', 'PRT', 'Portugal');
+
+CREATE TABLE PROVINCIAS (
+  PROVI_COD VARCHAR(4) NOT NULL PRIMARY KEY, PROVI_NOM VARCHAR(40)
+);
+INSERT INTO PROVINCIAS VALUES ('08', 'Barcelona'), ('28', 'Madrid'), ('41', 'Sevilla'), ('46', 'Valencia');
+
+-- Los cinco tipos de dirección de un cliente, con sus columnas RSOCDIR_SOC, _ENV, _FAC, _COR y _PAG.
+CREATE TABLE TIPOS_DIRECCION (
+  ORDEN INT NOT NULL PRIMARY KEY, TIPO VARCHAR(20) NOT NULL
+);
+INSERT INTO TIPOS_DIRECCION VALUES
+  (1, 'Dir. Social'), (2, 'Dir. Envío'), (3, 'Dir. Facturación'), (4, 'Dir. Correspond.'), (5, 'Dir. Pago');
+
+-- Direcciones de una razón social; el código es el siguiente entero dentro de ella, como texto.
+CREATE TABLE RSOCDIR (
+  RSOCIAL_COD VARCHAR(20) NOT NULL, RSOCDIR_COD VARCHAR(6) NOT NULL,
+  RSOCDIR_NOM VARCHAR(40), DIR VARCHAR(80), COD_POSTAL VARCHAR(10), POBLAC_COD VARCHAR(8),
+  POBLAC_NOM VARCHAR(40), PROVI_COD VARCHAR(4), ISO_COD VARCHAR(2), TELEFONO VARCHAR(25),
+  TELEFAX VARCHAR(25), EMAIL VARCHAR(100), GGMENVIO_COD VARCHAR(4), SF_RSOCDIR VARCHAR(18),
+  PRIMARY KEY (RSOCIAL_COD, RSOCDIR_COD)
+);
+
+-- Cada dirección con los nombres de su provincia y su país.
+CREATE VIEW V_DIRECCIONES AS
+  SELECT D.RSOCIAL_COD, D.RSOCDIR_COD, D.RSOCDIR_NOM, D.DIR, D.COD_POSTAL, D.POBLAC_COD, D.POBLAC_NOM,
+         D.PROVI_COD, PR.PROVI_NOM, PA.PAISES_COD, PA.PAISES_NOM, D.TELEFONO, D.EMAIL, D.TELEFAX, D.ISO_COD,
+         D.GGMENVIO_COD, D.SF_RSOCDIR
+    FROM RSOCDIR D
+    LEFT JOIN PROVINCIAS PR ON PR.PROVI_COD = D.PROVI_COD
+    LEFT JOIN PAISES PA ON PA.ISO_COD = D.ISO_COD;
+
+DELIMITER //
+
+-- La dirección que un cliente tiene para el tipo p_tipo, de entre sus cinco columnas.
+CREATE FUNCTION DIRECCION_DEL_TIPO(p_tipo VARCHAR(4000), p_soc VARCHAR(6), p_env VARCHAR(6), p_fac VARCHAR(6),
+                                   p_cor VARCHAR(6), p_pag VARCHAR(6))
+  RETURNS VARCHAR(6) DETERMINISTIC
+  RETURN CASE p_tipo WHEN 'Dir. Social' THEN p_soc WHEN 'Dir. Envío' THEN p_env WHEN 'Dir. Facturación' THEN p_fac
+                     WHEN 'Dir. Correspond.' THEN p_cor WHEN 'Dir. Pago' THEN p_pag END //
+
+-- Apunta la dirección de tipo p_tipo del cliente a p_rsocdir_cod.
+CREATE PROCEDURE PON_DIRECCION_CLIENTE(IN p_empgrupo_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_cod INT,
+                                       IN p_tipo VARCHAR(4000), IN p_rsocdir_cod VARCHAR(6))
+BEGIN
+  UPDATE GGCLIPR SET
+      RSOCDIR_SOC = IF(p_tipo = 'Dir. Social', p_rsocdir_cod, RSOCDIR_SOC),
+      RSOCDIR_ENV = IF(p_tipo = 'Dir. Envío', p_rsocdir_cod, RSOCDIR_ENV),
+      RSOCDIR_FAC = IF(p_tipo = 'Dir. Facturación', p_rsocdir_cod, RSOCDIR_FAC),
+      RSOCDIR_COR = IF(p_tipo = 'Dir. Correspond.', p_rsocdir_cod, RSOCDIR_COR),
+      RSOCDIR_PAG = IF(p_tipo = 'Dir. Pago', p_rsocdir_cod, RSOCDIR_PAG)
+    WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND COD = p_cod;
+END //
+
+CREATE PROCEDURE CREA_RSOCDIR(
+  IN p_rsocial_cod VARCHAR(20), IN p_rsocdir_nom VARCHAR(40), IN p_dir VARCHAR(80),
+  IN p_cod_postal VARCHAR(10), IN p_poblac_cod VARCHAR(8), IN p_poblac_nom VARCHAR(40),
+  IN p_provi_cod VARCHAR(4), IN p_iso_cod VARCHAR(2), IN p_telefono VARCHAR(25),
+  IN p_telefax VARCHAR(25), IN p_email VARCHAR(100), IN p_ggmenvio_cod VARCHAR(4),
+  IN p_culture_info VARCHAR(10), OUT p_rsocdir_cod VARCHAR(6), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_rsocdir_cod = NULL, p_mensaje_error = NULL;
+  IF NOT EXISTS (SELECT 1 FROM RSOCIAL WHERE RSOCIAL_COD = p_rsocial_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe la razón social ', IFNULL(p_rsocial_cod, ''));
+  ELSE
+    SELECT CAST(IFNULL(MAX(CAST(RSOCDIR_COD AS UNSIGNED)), 0) + 1 AS CHAR) INTO p_rsocdir_cod
+      FROM RSOCDIR WHERE RSOCIAL_COD = p_rsocial_cod;
+    INSERT INTO RSOCDIR (RSOCIAL_COD, RSOCDIR_COD, RSOCDIR_NOM, DIR, COD_POSTAL, POBLAC_COD, POBLAC_NOM, PROVI_COD,
+        ISO_COD, TELEFONO, TELEFAX, EMAIL, GGMENVIO_COD)
+      VALUES (p_rsocial_cod, p_rsocdir_cod, p_rsocdir_nom, p_dir, p_cod_postal, p_poblac_cod, p_poblac_nom,
+        p_provi_cod, p_iso_cod, p_telefono, p_telefax, p_email, p_ggmenvio_cod);
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_RSOCDIR(
+  IN p_rsocial_cod VARCHAR(20), IN p_rsocdir_cod VARCHAR(6),
+  IN p_rsocdir_nom VARCHAR(40), IN p_rsocdir_nom_ant VARCHAR(40), IN p_rsocdir_nom_mod VARCHAR(4000),
+  IN p_dir VARCHAR(80), IN p_dir_ant VARCHAR(80), IN p_dir_mod VARCHAR(4000),
+  IN p_cod_postal VARCHAR(10), IN p_cod_postal_ant VARCHAR(10), IN p_cod_postal_mod VARCHAR(4000),
+  IN p_poblac_cod VARCHAR(8), IN p_poblac_cod_ant VARCHAR(8), IN p_poblac_cod_mod VARCHAR(4000),
+  IN p_poblac_nom VARCHAR(40), IN p_poblac_nom_ant VARCHAR(40), IN p_poblac_nom_mod VARCHAR(4000),
+  IN p_provi_cod VARCHAR(4), IN p_provi_cod_ant VARCHAR(4), IN p_provi_cod_mod VARCHAR(4000),
+  IN p_iso_cod VARCHAR(2), IN p_iso_cod_ant VARCHAR(2), IN p_iso_cod_mod VARCHAR(4000),
+  IN p_telefono VARCHAR(25), IN p_telefono_ant VARCHAR(25), IN p_telefono_mod VARCHAR(4000),
+  IN p_telefax VARCHAR(25), IN p_telefax_ant VARCHAR(25), IN p_telefax_mod VARCHAR(4000),
+  IN p_email VARCHAR(100), IN p_email_ant VARCHAR(100), IN p_email_mod VARCHAR(4000),
+  IN p_ggmenvio_cod VARCHAR(4), IN p_ggmenvio_cod_ant VARCHAR(4), IN p_ggmenvio_cod_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT EXISTS (SELECT 1 FROM RSOCDIR WHERE RSOCIAL_COD = p_rsocial_cod AND RSOCDIR_COD = p_rsocdir_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe la dirección ', IFNULL(p_rsocdir_cod, ''), ' de la razón social ',
+                                 IFNULL(p_rsocial_cod, ''));
+  ELSE
+    UPDATE RSOCDIR SET
+        RSOCDIR_NOM = VALOR_MODIFICADO(RSOCDIR_NOM, p_rsocdir_nom, p_rsocdir_nom_mod),
+        DIR = VALOR_MODIFICADO(DIR, p_dir, p_dir_mod),
+        COD_POSTAL = VALOR_MODIFICADO(COD_POSTAL, p_cod_postal, p_cod_postal_mod),
+        POBLAC_COD = VALOR_MODIFICADO(POBLAC_COD, p_poblac_cod, p_poblac_cod_mod),
+        POBLAC_NOM = VALOR_MODIFICADO(POBLAC_NOM, p_poblac_nom, p_poblac_nom_mod),
+        PROVI_COD = VALOR_MODIFICADO(PROVI_COD, p_provi_cod, p_provi_cod_mod),
+        ISO_COD = VALOR_MODIFICADO(ISO_COD, p_iso_cod, p_iso_cod_mod),
+        TELEFONO = VALOR_MODIFICADO(TELEFONO, p_telefono, p_telefono_mod),
+        TELEFAX = VALOR_MODIFICADO(TELEFAX, p_telefax, p_telefax_mod),
+        EMAIL = VALOR_MODIFICADO(EMAIL, p_email, p_email_mod),
+        GGMENVIO_COD = VALOR_MODIFICADO(GGMENVIO_COD, p_ggmenvio_cod, p_ggmenvio_cod_mod)
+      WHERE RSOCIAL_COD = p_rsocial_cod AND RSOCDIR_COD = p_rsocdir_cod;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_DIRECCIONES(
+  IN p_rsocial_cod VARCHAR(20), IN p_cod VARCHAR(6), IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT RSOCDIR_COD, RSOCDIR_NOM, DIR, COD_POSTAL, POBLAC_COD, POBLAC_NOM, PROVI_COD, PROVI_NOM, PAISES_COD,
+         PAISES_NOM, TELEFONO, EMAIL, TELEFAX, ISO_COD, GGMENVIO_COD, SF_RSOCDIR
+    FROM V_DIRECCIONES
+    WHERE (p_rsocial_cod IS NULL OR RSOCIAL_COD = p_rsocial_cod) AND (p_cod IS NULL OR RSOCDIR_COD = p_cod)
+    ORDER BY RSOCIAL_COD, CAST(RSOCDIR_COD AS UNSIGNED);
+END //
+
+CREATE PROCEDURE CREA_RSOCDIRCLI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_tipo VARCHAR(4000), IN p_rsocdir_nom VARCHAR(40), IN p_dir VARCHAR(80),
+  IN p_cod_postal VARCHAR(10), IN p_poblac_cod VARCHAR(8), IN p_poblac_nom VARCHAR(40),
+  IN p_provi_cod VARCHAR(4), IN p_iso_cod VARCHAR(2), IN p_telefono VARCHAR(25),
+  IN p_telefax VARCHAR(25), IN p_email VARCHAR(100), IN p_ggmenvio_cod VARCHAR(4),
+  IN p_culture_info VARCHAR(10), OUT p_rsocdir_cod VARCHAR(6), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  DECLARE l_rsocial_cod VARCHAR(20);
+  SET p_rsocdir_cod = NULL, p_mensaje_error = NULL;
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSEIF NOT EXISTS (SELECT 1 FROM TIPOS_DIRECCION WHERE TIPO = p_tipo) THEN
+    SET p_mensaje_error = CONCAT('Tipo de dirección no válido: ', IFNULL(p_tipo, ''));
+  ELSE
+    SELECT RSOCIAL_COD INTO l_rsocial_cod FROM GGCLIPR
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND COD = p_ggclipr_cod;
+    CALL CREA_RSOCDIR(l_rsocial_cod, p_rsocdir_nom, p_dir, p_cod_postal, p_poblac_cod, p_poblac_nom,
+                      p_provi_cod, p_iso_cod, p_telefono, p_telefax, p_email, p_ggmenvio_cod, p_culture_info,
+                      p_rsocdir_cod, p_mensaje_error);
+    IF p_mensaje_error IS NULL THEN
+      CALL PON_DIRECCION_CLIENTE(p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_tipo, p_rsocdir_cod);
+    END IF;
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_RSOCDIRCLI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_tipo VARCHAR(4000),
+  IN p_rsocdir_nom VARCHAR(40), IN p_rsocdir_nom_ant VARCHAR(40), IN p_rsocdir_nom_mod VARCHAR(4000),
+  IN p_dir VARCHAR(80), IN p_dir_ant VARCHAR(80), IN p_dir_mod VARCHAR(4000),
+  IN p_cod_postal VARCHAR(10), IN p_cod_postal_ant VARCHAR(10), IN p_cod_postal_mod VARCHAR(4000),
+  IN p_poblac_cod VARCHAR(8), IN p_poblac_cod_ant VARCHAR(8), IN p_poblac_cod_mod VARCHAR(4000),
+  IN p_poblac_nom VARCHAR(40), IN p_poblac_nom_ant VARCHAR(40), IN p_poblac_nom_mod VARCHAR(4000),
+  IN p_provi_cod VARCHAR(4), IN p_provi_cod_ant VARCHAR(4), IN p_provi_cod_mod VARCHAR(4000),
+  IN p_iso_cod VARCHAR(2), IN p_iso_cod_ant VARCHAR(2), IN p_iso_cod_mod VARCHAR(4000),
+  IN p_telefono VARCHAR(25), IN p_telefono_ant VARCHAR(25), IN p_telefono_mod VARCHAR(4000),
+  IN p_telefax VARCHAR(25), IN p_telefax_ant VARCHAR(25), IN p_telefax_mod VARCHAR(4000),
+  IN p_email VARCHAR(100), IN p_email_ant VARCHAR(100), IN p_email_mod VARCHAR(4000),
+  IN p_ggmenvio_cod VARCHAR(4), IN p_ggmenvio_cod_ant VARCHAR(4), IN p_ggmenvio_cod_mod VARCHAR(4000),
+  IN p_rsocdir_cod VARCHAR(6), IN p_rsocdir_cod_ant VARCHAR(6), IN p_rsocdir_cod_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  DECLARE l_rsocial_cod VARCHAR(20);
+  DECLARE l_actual VARCHAR(6);
+  DECLARE l_nueva VARCHAR(6);
+  SET p_mensaje_error = NULL;
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSEIF NOT EXISTS (SELECT 1 FROM TIPOS_DIRECCION WHERE TIPO = p_tipo) THEN
+    SET p_mensaje_error = CONCAT('Tipo de dirección no válido: ', IFNULL(p_tipo, ''));
+  ELSE
+    SELECT RSOCIAL_COD, DIRECCION_DEL_TIPO(p_tipo, RSOCDIR_SOC, RSOCDIR_ENV, RSOCDIR_FAC, RSOCDIR_COR, RSOCDIR_PAG)
+      INTO l_rsocial_cod, l_actual
+      FROM GGCLIPR WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND COD = p_ggclipr_cod;
+    SET l_nueva = VALOR_MODIFICADO(l_actual, p_rsocdir_cod, p_rsocdir_cod_mod);
+    IF l_actual IS NULL THEN
+      SET p_mensaje_error = CONCAT('El cliente ', p_ggclipr_cod, ' no tiene ', p_tipo);
+    ELSEIF l_nueva IS NOT NULL
+           AND NOT EXISTS (SELECT 1 FROM RSOCDIR WHERE RSOCIAL_COD = l_rsocial_cod AND RSOCDIR_COD = l_nueva) THEN
+      SET p_mensaje_error = CONCAT('No existe la dirección ', l_nueva, ' de la razón social ', l_rsocial_cod);
+    ELSE
+      CALL PON_DIRECCION_CLIENTE(p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_tipo, l_nueva);
+      IF l_nueva IS NOT NULL THEN
+        CALL MODIFICA_RSOCDIR(l_rsocial_cod, l_nueva, p_rsocdir_nom, p_rsocdir_nom_ant, p_rsocdir_nom_mod,
+            p_dir, p_dir_ant, p_dir_mod, p_cod_postal, p_cod_postal_ant, p_cod_postal_mod,
+            p_poblac_cod, p_poblac_cod_ant, p_poblac_cod_mod, p_poblac_nom, p_poblac_nom_ant, p_poblac_nom_mod,
+            p_provi_cod, p_provi_cod_ant, p_provi_cod_mod, p_iso_cod, p_iso_cod_ant, p_iso_cod_mod,
+            p_telefono, p_telefono_ant, p_telefono_mod, p_telefax, p_telefax_ant, p_telefax_mod,
+            p_email, p_email_ant, p_email_mod, p_ggmenvio_cod, p_ggmenvio_cod_ant, p_ggmenvio_cod_mod,
+            p_culture_info, p_mensaje_error);
+      END IF;
+    END IF;
+  END IF;
+END //
+
+CREATE PROCEDURE BORRA_RSOCDIRCLI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_tipo VARCHAR(4000), IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSEIF NOT EXISTS (SELECT 1 FROM TIPOS_DIRECCION WHERE TIPO = p_tipo) THEN
+    SET p_mensaje_error = CONCAT('Tipo de dirección no válido: ', IFNULL(p_tipo, ''));
+  ELSEIF (SELECT DIRECCION_DEL_TIPO(p_tipo, RSOCDIR_SOC, RSOCDIR_ENV, RSOCDIR_FAC, RSOCDIR_COR, RSOCDIR_PAG)
+            FROM GGCLIPR WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND COD = p_ggclipr_cod) IS NULL THEN
+    SET p_mensaje_error = CONCAT('El cliente ', p_ggclipr_cod, ' no tiene ', p_tipo);
+  ELSE
+    CALL PON_DIRECCION_CLIENTE(p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_tipo, NULL);
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_LISTA_DIRECCIONES(
+  IN p_empgrupo_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_rsocial_cod VARCHAR(20), IN p_origen VARCHAR(4000), IN p_culture_info VARCHAR(10),
+  IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT T.TIPO, D.RSOCDIR_COD, D.RSOCDIR_NOM, D.DIR, D.COD_POSTAL, D.POBLAC_COD, D.POBLAC_NOM, D.PROVI_COD,
+         D.PROVI_NOM, D.PAISES_COD, D.PAISES_NOM, D.TELEFONO, D.EMAIL, D.TELEFAX, D.ISO_COD, D.GGMENVIO_COD,
+         D.SF_RSOCDIR
+    FROM GGCLIPR C
+    JOIN TIPOS_DIRECCION T
+    JOIN V_DIRECCIONES D ON D.RSOCIAL_COD = C.RSOCIAL_COD
+     AND D.RSOCDIR_COD = DIRECCION_DEL_TIPO(T.TIPO, C.RSOCDIR_SOC, C.RSOCDIR_ENV, C.RSOCDIR_FAC, C.RSOCDIR_COR, C.RSOCDIR_PAG)
+    WHERE (p_empgrupo_cod IS NULL OR C.EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_tip_vc IS NULL OR C.TIP_VC = p_tip_vc)
+      AND (p_ggclipr_cod IS NULL OR C.COD = p_ggclipr_cod)
+      AND (p_rsocial_cod IS NULL OR C.RSOCIAL_COD = p_rsocial_cod)
+    ORDER BY C.EMPGRUPO_COD, C.TIP_VC, C.COD, T.ORDEN;
 END //
 
 DELIMITER ;
