@@ -459,3 +459,261 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Contactos, clasificaciones y observaciones de clientes -----------------------------------------
+
+-- Contactos de un cliente, por tipo de contacto y nombre.
+CREATE TABLE GGCLICONTDEF (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL, GGCLIPR_COD INT NOT NULL,
+  CONTACTIP_COD VARCHAR(15) NOT NULL, NOMBRE VARCHAR(40) NOT NULL, SF_GGCLICONTDEF VARCHAR(18),
+  TELEFONO VARCHAR(25), TELEFMOVIL VARCHAR(25), TELEFAX VARCHAR(25), EMAIL VARCHAR(100),
+  COMENTARIO VARCHAR(400), RSOCDIR_COD VARCHAR(6),
+  PRIMARY KEY (EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, CONTACTIP_COD, NOMBRE)
+);
+
+-- Clasificaciones de un contacto: un valor por tipo de clasificación.
+CREATE TABLE GGCLICONTCLA (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL, GGCLIPR_COD INT NOT NULL,
+  CONTACTIP_COD VARCHAR(15) NOT NULL, NOMBRE VARCHAR(40) NOT NULL, GGCLATIP_COD VARCHAR(10) NOT NULL,
+  VALOR VARCHAR(40),
+  PRIMARY KEY (EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, CONTACTIP_COD, NOMBRE, GGCLATIP_COD)
+);
+
+-- Clasificaciones de un cliente: un valor por tipo de clasificación.
+CREATE TABLE GGCLICLASI (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL, GGCLIPR_COD INT NOT NULL,
+  GGCLATIP_COD VARCHAR(10) NOT NULL, GGCLASIF VARCHAR(40),
+  PRIMARY KEY (EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, GGCLATIP_COD)
+);
+
+-- Observaciones de un cliente: una por tipo de observación.
+CREATE TABLE GGCLIPROBS (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL, GGCLIPR_COD INT NOT NULL,
+  GGOBSTIP_COD VARCHAR(4) NOT NULL, COMENTARIO VARCHAR(1000), INCID_SN VARCHAR(1),
+  PRIMARY KEY (EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, GGOBSTIP_COD)
+);
+
+DELIMITER //
+
+CREATE FUNCTION CONTACTO_EXISTE(p_empgrupo_cod VARCHAR(4), p_emp_cod VARCHAR(4), p_tip_vc VARCHAR(1), p_cod INT,
+                                p_contactip_cod VARCHAR(15), p_nombre VARCHAR(40))
+  RETURNS BOOLEAN READS SQL DATA
+  RETURN CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_cod)
+     AND EXISTS (SELECT 1 FROM GGCLICONTDEF WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc
+                 AND GGCLIPR_COD = p_cod AND CONTACTIP_COD = p_contactip_cod AND NOMBRE = p_nombre) //
+
+CREATE PROCEDURE CREA_CONTACTO(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_sf_ggclicontdef VARCHAR(18), IN p_contactip_cod VARCHAR(15), IN p_nombre VARCHAR(40),
+  IN p_telefono VARCHAR(25), IN p_telefmovil VARCHAR(25), IN p_telefax VARCHAR(25),
+  IN p_email VARCHAR(100), IN p_comentario VARCHAR(400), IN p_rsocdir_cod VARCHAR(6),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSEIF IFNULL(p_nombre, '') = '' THEN
+    SET p_mensaje_error = 'El nombre del contacto es obligatorio';
+  ELSEIF CONTACTO_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_contactip_cod, p_nombre) THEN
+    SET p_mensaje_error = CONCAT('Ya existe el contacto ', p_nombre, ' del cliente ', p_ggclipr_cod);
+  ELSE
+    INSERT INTO GGCLICONTDEF (EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, CONTACTIP_COD, NOMBRE, SF_GGCLICONTDEF, TELEFONO,
+        TELEFMOVIL, TELEFAX, EMAIL, COMENTARIO, RSOCDIR_COD)
+      VALUES (p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_contactip_cod, p_nombre, p_sf_ggclicontdef, p_telefono,
+        p_telefmovil, p_telefax, p_email, p_comentario, p_rsocdir_cod);
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_CONTACTO(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_contactip_cod VARCHAR(15), IN p_nombre VARCHAR(40),
+  IN p_telefono VARCHAR(25), IN p_telefono_ant VARCHAR(25), IN p_telefono_mod VARCHAR(4000),
+  IN p_telefmovil VARCHAR(25), IN p_telefmovil_ant VARCHAR(25), IN p_telefmovil_mod VARCHAR(4000),
+  IN p_telefax VARCHAR(25), IN p_telefax_ant VARCHAR(25), IN p_telefax_mod VARCHAR(4000),
+  IN p_email VARCHAR(100), IN p_email_ant VARCHAR(100), IN p_email_mod VARCHAR(4000),
+  IN p_comentario VARCHAR(400), IN p_comentario_ant VARCHAR(400), IN p_comentario_mod VARCHAR(4000),
+  IN p_rsocdir_cod VARCHAR(6), IN p_rsocdir_cod_ant VARCHAR(6), IN p_rsocdir_cod_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CONTACTO_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_contactip_cod, p_nombre) THEN
+    SET p_mensaje_error = CONCAT('No existe el contacto ', IFNULL(p_nombre, ''), ' del cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSE
+    UPDATE GGCLICONTDEF SET
+        TELEFONO = VALOR_MODIFICADO(TELEFONO, p_telefono, p_telefono_mod),
+        TELEFMOVIL = VALOR_MODIFICADO(TELEFMOVIL, p_telefmovil, p_telefmovil_mod),
+        TELEFAX = VALOR_MODIFICADO(TELEFAX, p_telefax, p_telefax_mod),
+        EMAIL = VALOR_MODIFICADO(EMAIL, p_email, p_email_mod),
+        COMENTARIO = VALOR_MODIFICADO(COMENTARIO, p_comentario, p_comentario_mod),
+        RSOCDIR_COD = VALOR_MODIFICADO(RSOCDIR_COD, p_rsocdir_cod, p_rsocdir_cod_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND GGCLIPR_COD = p_ggclipr_cod
+        AND CONTACTIP_COD = p_contactip_cod AND NOMBRE = p_nombre;
+  END IF;
+END //
+
+CREATE PROCEDURE BORRA_CONTACTO(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_contactip_cod VARCHAR(15), IN p_nombre VARCHAR(40), IN p_culture_info VARCHAR(10),
+  OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CONTACTO_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_contactip_cod, p_nombre) THEN
+    SET p_mensaje_error = CONCAT('No existe el contacto ', IFNULL(p_nombre, ''), ' del cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSE
+    DELETE FROM GGCLICONTCLA WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND GGCLIPR_COD = p_ggclipr_cod
+      AND CONTACTIP_COD = p_contactip_cod AND NOMBRE = p_nombre;
+    DELETE FROM GGCLICONTDEF WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND GGCLIPR_COD = p_ggclipr_cod
+      AND CONTACTIP_COD = p_contactip_cod AND NOMBRE = p_nombre;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_CONTACTO(
+  IN p_empgrupo_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_rsocial_cod VARCHAR(20), IN p_contactip_cod VARCHAR(15), IN p_nombre VARCHAR(40),
+  IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT C.RSOCIAL_COD, K.SF_GGCLICONTDEF, K.CONTACTIP_COD, K.NOMBRE, K.TELEFONO, K.TELEFMOVIL, K.TELEFAX, K.EMAIL,
+         K.COMENTARIO, K.RSOCDIR_COD
+    FROM GGCLICONTDEF K
+    JOIN GGCLIPR C ON C.EMPGRUPO_COD = K.EMPGRUPO_COD AND C.TIP_VC = K.TIP_VC AND C.COD = K.GGCLIPR_COD
+    WHERE (p_empgrupo_cod IS NULL OR K.EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_tip_vc IS NULL OR K.TIP_VC = p_tip_vc)
+      AND (p_ggclipr_cod IS NULL OR K.GGCLIPR_COD = p_ggclipr_cod)
+      AND (p_rsocial_cod IS NULL OR C.RSOCIAL_COD = p_rsocial_cod)
+      AND (p_contactip_cod IS NULL OR K.CONTACTIP_COD = p_contactip_cod)
+      AND (p_nombre IS NULL OR K.NOMBRE = p_nombre)
+    ORDER BY K.EMPGRUPO_COD, K.TIP_VC, K.GGCLIPR_COD, K.CONTACTIP_COD, K.NOMBRE;
+END //
+
+CREATE PROCEDURE CREA_CLASIF_CONTAC(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_contactip_cod VARCHAR(15), IN p_nombre VARCHAR(40), IN p_ggclatip_cod VARCHAR(10),
+  IN p_valor VARCHAR(40), IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CONTACTO_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_contactip_cod, p_nombre) THEN
+    SET p_mensaje_error = CONCAT('No existe el contacto ', IFNULL(p_nombre, ''), ' del cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSEIF EXISTS (SELECT 1 FROM GGCLICONTCLA WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc
+                 AND GGCLIPR_COD = p_ggclipr_cod AND CONTACTIP_COD = p_contactip_cod AND NOMBRE = p_nombre
+                 AND GGCLATIP_COD = p_ggclatip_cod) THEN
+    SET p_mensaje_error = CONCAT('El contacto ', p_nombre, ' ya tiene la clasificación ', p_ggclatip_cod);
+  ELSE
+    INSERT INTO GGCLICONTCLA (EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, CONTACTIP_COD, NOMBRE, GGCLATIP_COD, VALOR)
+      VALUES (p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_contactip_cod, p_nombre, p_ggclatip_cod, p_valor);
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_CONTACLA(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_contactip_cod VARCHAR(15), IN p_nombre VARCHAR(40), IN p_ggclatip_cod VARCHAR(10),
+  IN p_valor VARCHAR(40), IN p_valor_ant VARCHAR(40), IN p_valor_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CONTACTO_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_contactip_cod, p_nombre)
+     OR NOT EXISTS (SELECT 1 FROM GGCLICONTCLA WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc
+                    AND GGCLIPR_COD = p_ggclipr_cod AND CONTACTIP_COD = p_contactip_cod AND NOMBRE = p_nombre
+                    AND GGCLATIP_COD = p_ggclatip_cod) THEN
+    SET p_mensaje_error = CONCAT('El contacto ', IFNULL(p_nombre, ''), ' no tiene la clasificación ', IFNULL(p_ggclatip_cod, ''));
+  ELSE
+    UPDATE GGCLICONTCLA SET VALOR = VALOR_MODIFICADO(VALOR, p_valor, p_valor_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND GGCLIPR_COD = p_ggclipr_cod
+        AND CONTACTIP_COD = p_contactip_cod AND NOMBRE = p_nombre AND GGCLATIP_COD = p_ggclatip_cod;
+  END IF;
+END //
+
+CREATE PROCEDURE CREA_CLASIF_CLI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_ggclatip_cod VARCHAR(10), IN p_ggclasif_cod VARCHAR(10), IN p_culture_info VARCHAR(10),
+  OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSEIF EXISTS (SELECT 1 FROM GGCLICLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc
+                 AND GGCLIPR_COD = p_ggclipr_cod AND GGCLATIP_COD = p_ggclatip_cod) THEN
+    SET p_mensaje_error = CONCAT('El cliente ', p_ggclipr_cod, ' ya tiene la clasificación ', p_ggclatip_cod);
+  ELSE
+    INSERT INTO GGCLICLASI (EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, GGCLATIP_COD, GGCLASIF)
+      VALUES (p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_ggclatip_cod, p_ggclasif_cod);
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_CLASIF_CLI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_ggclatip_cod VARCHAR(10),
+  IN p_valor VARCHAR(40), IN p_valor_ant VARCHAR(40), IN p_valor_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod)
+     OR NOT EXISTS (SELECT 1 FROM GGCLICLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc
+                    AND GGCLIPR_COD = p_ggclipr_cod AND GGCLATIP_COD = p_ggclatip_cod) THEN
+    SET p_mensaje_error = CONCAT('El cliente ', IFNULL(p_ggclipr_cod, ''), ' no tiene la clasificación ', IFNULL(p_ggclatip_cod, ''));
+  ELSE
+    UPDATE GGCLICLASI SET GGCLASIF = VALOR_MODIFICADO(GGCLASIF, p_valor, p_valor_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND GGCLIPR_COD = p_ggclipr_cod
+        AND GGCLATIP_COD = p_ggclatip_cod;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_GGCLICLASI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_ggclatip_cod VARCHAR(10), IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT GGCLATIP_COD, GGCLASIF FROM GGCLICLASI
+    WHERE (p_empgrupo_cod IS NULL OR EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_tip_vc IS NULL OR TIP_VC = p_tip_vc)
+      AND (p_ggclipr_cod IS NULL OR GGCLIPR_COD = p_ggclipr_cod)
+      AND (p_ggclatip_cod IS NULL OR GGCLATIP_COD = p_ggclatip_cod)
+    ORDER BY EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, GGCLATIP_COD;
+END //
+
+CREATE PROCEDURE CREA_OBS_CLI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_ggobstip_cod VARCHAR(4), IN p_comentario VARCHAR(1000), IN p_culture_info VARCHAR(10),
+  OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSEIF EXISTS (SELECT 1 FROM GGCLIPROBS WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc
+                 AND GGCLIPR_COD = p_ggclipr_cod AND GGOBSTIP_COD = p_ggobstip_cod) THEN
+    SET p_mensaje_error = CONCAT('El cliente ', p_ggclipr_cod, ' ya tiene la observación ', p_ggobstip_cod);
+  ELSE
+    INSERT INTO GGCLIPROBS (EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, GGOBSTIP_COD, COMENTARIO, INCID_SN)
+      VALUES (p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_ggobstip_cod, p_comentario, 'N');
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_OBS_CLI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_ggclipr_cod INT,
+  IN p_ggobstip_cod VARCHAR(4),
+  IN p_comentario VARCHAR(1000), IN p_comentario_ant VARCHAR(1000), IN p_comentario_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod)
+     OR NOT EXISTS (SELECT 1 FROM GGCLIPROBS WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc
+                    AND GGCLIPR_COD = p_ggclipr_cod AND GGOBSTIP_COD = p_ggobstip_cod) THEN
+    SET p_mensaje_error = CONCAT('El cliente ', IFNULL(p_ggclipr_cod, ''), ' no tiene la observación ', IFNULL(p_ggobstip_cod, ''));
+  ELSE
+    UPDATE GGCLIPROBS SET COMENTARIO = VALOR_MODIFICADO(COMENTARIO, p_comentario, p_comentario_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND GGCLIPR_COD = p_ggclipr_cod
+        AND GGOBSTIP_COD = p_ggobstip_cod;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_GGCLIPROBS(
+  IN p_empgrupo_cod VARCHAR(4), IN p_tip_vc VARCHAR(1), IN p_cod INT, IN p_ggobstip_cod VARCHAR(4),
+  IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT GGOBSTIP_COD, COMENTARIO, INCID_SN FROM GGCLIPROBS
+    WHERE (p_empgrupo_cod IS NULL OR EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_tip_vc IS NULL OR TIP_VC = p_tip_vc)
+      AND (p_cod IS NULL OR GGCLIPR_COD = p_cod)
+      AND (p_ggobstip_cod IS NULL OR GGOBSTIP_COD = p_ggobstip_cod)
+    ORDER BY EMPGRUPO_COD, TIP_VC, GGCLIPR_COD, GGOBSTIP_COD;
+END //
+
+DELIMITER ;
