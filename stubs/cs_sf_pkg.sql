@@ -717,3 +717,403 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Ofertas -----------------------------------------------------------------------------------------
+
+-- Cabeceras de oferta: cada revisión de una oferta es una fila.
+CREATE TABLE GGOFECAB (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, EMP_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL,
+  GGOFETIP_COD VARCHAR(8) NOT NULL, N_OFE INT NOT NULL, N_REVISION INT NOT NULL,
+  SF_OPORTUNIDAD VARCHAR(18), SF_QUOTE VARCHAR(18), GGCLIPR_COD INT, F_OFE DATETIME, F_CADUCIDAD DATETIME,
+  GGESTADO_COD VARCHAR(4), SU_REF_OFE VARCHAR(100), GGESTCAMPA_COD VARCHAR(10), MONEDAS_COD VARCHAR(4),
+  RSOCDIR_ENV VARCHAR(6), RSOCDIR_FAC VARCHAR(6), ATTE VARCHAR(40),
+  PRIMARY KEY (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_REVISION)
+);
+
+-- Capítulos de una revisión.
+CREATE TABLE GGOFECAP (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, EMP_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL,
+  GGOFETIP_COD VARCHAR(8) NOT NULL, N_OFE INT NOT NULL, N_REVISION INT NOT NULL, CAPITULO INT NOT NULL,
+  DESCRIP VARCHAR(40),
+  PRIMARY KEY (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_REVISION, CAPITULO)
+);
+
+-- Líneas de una revisión, con sus importes bruto y neto.
+CREATE TABLE GGOFELIN (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, EMP_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL,
+  GGOFETIP_COD VARCHAR(8) NOT NULL, N_OFE INT NOT NULL, N_REVISION INT NOT NULL, N_LIN INT NOT NULL,
+  CAPITULO INT, SF_GGOFELIN VARCHAR(18), GAART_COD VARCHAR(20), DESCRIP VARCHAR(4000), GAALMNOM_COD VARCHAR(6),
+  C_UNI1 DECIMAL(13,4), PR_PRECIO DECIMAL(13,4), PJ_DTOMED DECIMAL(20,6), F_ENTRPREV DATETIME, OBSER VARCHAR(1000),
+  I_BRUTOEMP DECIMAL(14,2), I_NETOEXT DECIMAL(14,2),
+  PRIMARY KEY (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_REVISION, N_LIN)
+);
+
+DELIMITER //
+
+CREATE FUNCTION REVISION_EXISTE(p_empgrupo_cod VARCHAR(4), p_emp_cod VARCHAR(4), p_tip_vc VARCHAR(1),
+                                p_ggofetip_cod VARCHAR(8), p_n_ofe INT, p_n_revision INT)
+  RETURNS BOOLEAN READS SQL DATA
+  RETURN EXISTS (SELECT 1 FROM GGOFECAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+                 AND N_REVISION = p_n_revision) //
+
+-- La revisión más alta de una oferta; NULL si la oferta no existe.
+CREATE FUNCTION ULTIMA_REVISION(p_empgrupo_cod VARCHAR(4), p_emp_cod VARCHAR(4), p_tip_vc VARCHAR(1),
+                                p_ggofetip_cod VARCHAR(8), p_n_ofe INT)
+  RETURNS INT READS SQL DATA
+  RETURN (SELECT MAX(N_REVISION) FROM GGOFECAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+          AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe) //
+
+-- Total de una revisión: la suma de los netos de sus líneas.
+CREATE FUNCTION TOTAL_REVISION(p_empgrupo_cod VARCHAR(4), p_emp_cod VARCHAR(4), p_tip_vc VARCHAR(1),
+                               p_ggofetip_cod VARCHAR(8), p_n_ofe INT, p_n_revision INT)
+  RETURNS DECIMAL(14,2) READS SQL DATA
+  RETURN (SELECT IFNULL(SUM(I_NETOEXT), 0) FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod
+          AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+          AND N_REVISION = p_n_revision) //
+
+CREATE FUNCTION MENSAJE_OFERTA(p_ggofetip_cod VARCHAR(8), p_n_ofe INT, p_n_revision INT)
+  RETURNS VARCHAR(4000) DETERMINISTIC
+  RETURN CONCAT('No existe la oferta ', IFNULL(p_ggofetip_cod, ''), ' ', IFNULL(p_n_ofe, ''), ' revisión ',
+                IFNULL(p_n_revision, '')) //
+
+-- Importes de una línea: bruto = cantidad x precio y neto = bruto menos el descuento, a dos decimales.
+CREATE PROCEDURE CALCULA_IMPORTES_LINEA(IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+                                        IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT, IN p_n_lin INT)
+BEGIN
+  UPDATE GGOFELIN SET
+      I_BRUTOEMP = ROUND(C_UNI1 * PR_PRECIO, 2),
+      I_NETOEXT = ROUND(ROUND(C_UNI1 * PR_PRECIO, 2) * (1 - PJ_DTOMED / 100), 2)
+    WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision AND N_LIN = p_n_lin;
+END //
+
+CREATE PROCEDURE CREA_GGOFECAB(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_sf_oportunidad VARCHAR(18), IN p_sf_quote VARCHAR(18), IN p_ggclipr_cod INT,
+  IN p_ggofetip_cod VARCHAR(8), IN p_f_ofe DATETIME, IN p_ggestado_cod VARCHAR(4),
+  IN p_su_ref_ofe VARCHAR(100), IN p_ggestcampa_cod VARCHAR(10), IN p_monedas_cod VARCHAR(4),
+  IN p_rsocdir_env VARCHAR(6), IN p_rsocdir_fac VARCHAR(6), IN p_culture_info VARCHAR(10),
+  OUT p_ggofetip_cod_new VARCHAR(8), OUT p_n_ofe_new INT, OUT p_n_revision_new INT,
+  OUT p_i_ofeext_new DECIMAL(14,2), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_ggofetip_cod_new = IFNULL(p_ggofetip_cod, 'VO'), p_n_ofe_new = NULL, p_n_revision_new = NULL,
+      p_i_ofeext_new = NULL, p_mensaje_error = NULL;
+  IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod) THEN
+    SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_ggclipr_cod, ''));
+  ELSE
+    SELECT MAX(N_OFE) INTO p_n_ofe_new FROM GGOFECAB
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod_new AND SF_OPORTUNIDAD = p_sf_oportunidad;
+    IF p_n_ofe_new IS NULL THEN
+      SELECT IFNULL(MAX(N_OFE), 0) + 1, 0 INTO p_n_ofe_new, p_n_revision_new FROM GGOFECAB
+        WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+          AND GGOFETIP_COD = p_ggofetip_cod_new;
+    ELSE
+      SET p_n_revision_new = ULTIMA_REVISION(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod_new, p_n_ofe_new) + 1;
+    END IF;
+    INSERT INTO GGOFECAB (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_REVISION, SF_OPORTUNIDAD, SF_QUOTE,
+        GGCLIPR_COD, F_OFE, GGESTADO_COD, SU_REF_OFE, GGESTCAMPA_COD, MONEDAS_COD, RSOCDIR_ENV, RSOCDIR_FAC)
+      VALUES (p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod_new, p_n_ofe_new, p_n_revision_new, p_sf_oportunidad,
+        p_sf_quote, p_ggclipr_cod, IFNULL(p_f_ofe, CURDATE()), p_ggestado_cod, p_su_ref_ofe, p_ggestcampa_cod,
+        p_monedas_cod, p_rsocdir_env, p_rsocdir_fac);
+    SET p_i_ofeext_new = TOTAL_REVISION(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod_new, p_n_ofe_new, p_n_revision_new);
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_GGOFECAB(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT,
+  IN p_ggestado_cod VARCHAR(4), IN p_ggestado_cod_ant VARCHAR(4), IN p_ggestado_cod_mod VARCHAR(4000),
+  IN p_su_ref_ofe VARCHAR(100), IN p_su_ref_ofe_ant VARCHAR(100), IN p_su_ref_ofe_mod VARCHAR(4000),
+  IN p_ggestcampa_cod VARCHAR(10), IN p_ggestcampa_ant VARCHAR(10), IN p_ggestcampa_mod VARCHAR(4000),
+  IN p_rsocdir_env VARCHAR(6), IN p_rsocdir_env_ant VARCHAR(6), IN p_rsocdir_env_mod VARCHAR(4000),
+  IN p_rsocdir_fac VARCHAR(6), IN p_rsocdir_fac_ant VARCHAR(6), IN p_rsocdir_fac_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT REVISION_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision) THEN
+    SET p_mensaje_error = MENSAJE_OFERTA(p_ggofetip_cod, p_n_ofe, p_n_revision);
+  ELSE
+    UPDATE GGOFECAB SET
+        GGESTADO_COD = VALOR_MODIFICADO(GGESTADO_COD, p_ggestado_cod, p_ggestado_cod_mod),
+        SU_REF_OFE = VALOR_MODIFICADO(SU_REF_OFE, p_su_ref_ofe, p_su_ref_ofe_mod),
+        GGESTCAMPA_COD = VALOR_MODIFICADO(GGESTCAMPA_COD, p_ggestcampa_cod, p_ggestcampa_mod),
+        RSOCDIR_ENV = VALOR_MODIFICADO(RSOCDIR_ENV, p_rsocdir_env, p_rsocdir_env_mod),
+        RSOCDIR_FAC = VALOR_MODIFICADO(RSOCDIR_FAC, p_rsocdir_fac, p_rsocdir_fac_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_GGOFECAB(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT, IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT O.GGOFETIP_COD, O.N_OFE, O.N_REVISION, O.SF_QUOTE, C.SF_GGCLIPR, O.GGCLIPR_COD, O.F_CADUCIDAD,
+         O.GGESTADO_COD,
+         TOTAL_REVISION(O.EMPGRUPO_COD, O.EMP_COD, O.TIP_VC, O.GGOFETIP_COD, O.N_OFE, O.N_REVISION) AS I_LINEXT,
+         TOTAL_REVISION(O.EMPGRUPO_COD, O.EMP_COD, O.TIP_VC, O.GGOFETIP_COD, O.N_OFE, O.N_REVISION) AS I_OFEEXT,
+         O.MONEDAS_COD, O.F_OFE, O.ATTE
+    FROM GGOFECAB O
+    LEFT JOIN GGCLIPR C ON C.EMPGRUPO_COD = O.EMPGRUPO_COD AND C.TIP_VC = O.TIP_VC AND C.COD = O.GGCLIPR_COD
+    WHERE (p_empgrupo_cod IS NULL OR O.EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_emp_cod IS NULL OR O.EMP_COD = p_emp_cod)
+      AND (p_tip_vc IS NULL OR O.TIP_VC = p_tip_vc)
+      AND (p_ggofetip_cod IS NULL OR O.GGOFETIP_COD = p_ggofetip_cod)
+      AND (p_n_ofe IS NULL OR O.N_OFE = p_n_ofe)
+      AND (p_n_revision IS NULL OR O.N_REVISION = p_n_revision)
+    ORDER BY O.GGOFETIP_COD, O.N_OFE, O.N_REVISION;
+END //
+
+CREATE PROCEDURE BORRA_REVISION(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT, IN p_culture_info VARCHAR(10),
+  OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT REVISION_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision) THEN
+    SET p_mensaje_error = MENSAJE_OFERTA(p_ggofetip_cod, p_n_ofe, p_n_revision);
+  ELSE
+    DELETE FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision;
+    DELETE FROM GGOFECAP WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision;
+    DELETE FROM GGOFECAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision;
+  END IF;
+END //
+
+CREATE PROCEDURE CREA_CAPITULO(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_descrip VARCHAR(40),
+  IN p_culture_info VARCHAR(10), OUT p_capitulo INT, OUT p_descrip_new VARCHAR(40),
+  OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  DECLARE l_n_revision INT DEFAULT ULTIMA_REVISION(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe);
+  SET p_capitulo = NULL, p_descrip_new = NULL, p_mensaje_error = NULL;
+  IF l_n_revision IS NULL THEN
+    SET p_mensaje_error = CONCAT('No existe la oferta ', IFNULL(p_ggofetip_cod, ''), ' ', IFNULL(p_n_ofe, ''));
+  ELSE
+    SELECT IFNULL(MAX(CAPITULO), 0) + 1 INTO p_capitulo FROM GGOFECAP
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = l_n_revision;
+    SET p_descrip_new = IF(IFNULL(p_descrip, '') = '', CONCAT('Capítulo ', p_capitulo), p_descrip);
+    INSERT INTO GGOFECAP (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_REVISION, CAPITULO, DESCRIP)
+      VALUES (p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, l_n_revision, p_capitulo, p_descrip_new);
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_CAPITULOS(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT, IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT P.CAPITULO, P.DESCRIP,
+         (SELECT IFNULL(SUM(L.I_NETOEXT), 0) FROM GGOFELIN L
+           WHERE L.EMPGRUPO_COD = P.EMPGRUPO_COD AND L.EMP_COD = P.EMP_COD AND L.TIP_VC = P.TIP_VC
+             AND L.GGOFETIP_COD = P.GGOFETIP_COD AND L.N_OFE = P.N_OFE AND L.N_REVISION = P.N_REVISION
+             AND L.CAPITULO = P.CAPITULO) AS IMPORTE
+    FROM GGOFECAP P
+    WHERE (p_empgrupo_cod IS NULL OR P.EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_emp_cod IS NULL OR P.EMP_COD = p_emp_cod)
+      AND (p_tip_vc IS NULL OR P.TIP_VC = p_tip_vc)
+      AND (p_ggofetip_cod IS NULL OR P.GGOFETIP_COD = p_ggofetip_cod)
+      AND (p_n_ofe IS NULL OR P.N_OFE = p_n_ofe)
+      AND (p_n_revision IS NULL OR P.N_REVISION = p_n_revision)
+    ORDER BY P.GGOFETIP_COD, P.N_OFE, P.N_REVISION, P.CAPITULO;
+END //
+
+CREATE PROCEDURE CREA_GGOFELIN(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_capitulo INT, IN p_n_revision INT,
+  IN p_sf_ggofelin VARCHAR(18), IN p_gaart_cod VARCHAR(20), IN p_descrip VARCHAR(4000),
+  IN p_gaalmnom_cod VARCHAR(6), IN p_c_uni1 DECIMAL(13,4), IN p_pr_precio DECIMAL(13,4),
+  IN p_pj_dtomed DECIMAL(20,6), IN p_f_entrprev DATETIME, IN p_obser VARCHAR(1000),
+  IN p_culture_info VARCHAR(10), OUT p_n_lin_new INT, OUT p_gaart_cod_new VARCHAR(20),
+  OUT p_c_uni1_new DECIMAL(13,4), OUT p_pr_precio_new DECIMAL(13,4), OUT p_pj_dtomed_new DECIMAL(20,6),
+  OUT p_i_netoext_new DECIMAL(14,2), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_n_lin_new = NULL, p_gaart_cod_new = NULL, p_c_uni1_new = NULL, p_pr_precio_new = NULL,
+      p_pj_dtomed_new = NULL, p_i_netoext_new = NULL, p_mensaje_error = NULL;
+  IF NOT REVISION_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision) THEN
+    SET p_mensaje_error = MENSAJE_OFERTA(p_ggofetip_cod, p_n_ofe, p_n_revision);
+  ELSEIF p_capitulo IS NOT NULL
+         AND NOT EXISTS (SELECT 1 FROM GGOFECAP WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                         AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+                         AND N_REVISION = p_n_revision AND CAPITULO = p_capitulo) THEN
+    SET p_mensaje_error = CONCAT('No existe el capítulo ', p_capitulo, ' de la oferta ', p_ggofetip_cod, ' ', p_n_ofe);
+  ELSE
+    SELECT IFNULL(MAX(N_LIN), 0) + 1 INTO p_n_lin_new FROM GGOFELIN
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision;
+    INSERT INTO GGOFELIN (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_REVISION, N_LIN, CAPITULO, SF_GGOFELIN,
+        GAART_COD, DESCRIP, GAALMNOM_COD, C_UNI1, PR_PRECIO, PJ_DTOMED, F_ENTRPREV, OBSER)
+      VALUES (p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_n_lin_new, p_capitulo,
+        p_sf_ggofelin, UPPER(TRIM(p_gaart_cod)), p_descrip, p_gaalmnom_cod, ROUND(IFNULL(p_c_uni1, 1), 4),
+        ROUND(IFNULL(p_pr_precio, 0), 4), IFNULL(p_pj_dtomed, 0), p_f_entrprev, p_obser);
+    CALL CALCULA_IMPORTES_LINEA(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_n_lin_new);
+    SELECT GAART_COD, C_UNI1, PR_PRECIO, PJ_DTOMED, I_NETOEXT
+      INTO p_gaart_cod_new, p_c_uni1_new, p_pr_precio_new, p_pj_dtomed_new, p_i_netoext_new
+      FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision AND N_LIN = p_n_lin_new;
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_GGOFELIN(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_capitulo INT, IN p_n_revision INT, IN p_n_lin INT,
+  IN p_gaart_cod VARCHAR(20), IN p_gaart_cod_ant VARCHAR(20), IN p_gaart_cod_mod VARCHAR(4000),
+  IN p_descrip VARCHAR(4000), IN p_descrip_ant VARCHAR(4000), IN p_descrip_mod VARCHAR(4000),
+  IN p_gaalmnom_cod VARCHAR(6), IN p_gaalmnom_cod_ant VARCHAR(6), IN p_gaalmnom_cod_mod VARCHAR(4000),
+  IN p_c_uni1 DECIMAL(13,4), IN p_c_uni1_ant DECIMAL(13,4), IN p_c_uni1_mod VARCHAR(4000),
+  IN p_pr_precio DECIMAL(13,4), IN p_pr_precio_ant DECIMAL(13,4), IN p_pr_precio_mod VARCHAR(4000),
+  IN p_pj_dtomed DECIMAL(20,6), IN p_pj_dtomed_ant DECIMAL(20,6), IN p_pj_dtomed_mod VARCHAR(4000),
+  IN p_f_entrprev DATETIME, IN p_f_entrprev_ant DATETIME, IN p_f_entrprev_mod VARCHAR(4000),
+  IN p_obser VARCHAR(1000), IN p_obser_ant VARCHAR(1000), IN p_obser_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT REVISION_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision) THEN
+    SET p_mensaje_error = MENSAJE_OFERTA(p_ggofetip_cod, p_n_ofe, p_n_revision);
+  ELSEIF NOT EXISTS (SELECT 1 FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                     AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+                     AND N_REVISION = p_n_revision AND N_LIN = p_n_lin
+                     AND (p_capitulo IS NULL OR CAPITULO = p_capitulo)) THEN
+    SET p_mensaje_error = CONCAT('No existe la línea ', IFNULL(p_n_lin, ''), ' de la oferta ', p_ggofetip_cod, ' ', p_n_ofe);
+  ELSE
+    UPDATE GGOFELIN SET
+        GAART_COD = UPPER(TRIM(VALOR_MODIFICADO(GAART_COD, p_gaart_cod, p_gaart_cod_mod))),
+        DESCRIP = VALOR_MODIFICADO(DESCRIP, p_descrip, p_descrip_mod),
+        GAALMNOM_COD = VALOR_MODIFICADO(GAALMNOM_COD, p_gaalmnom_cod, p_gaalmnom_cod_mod),
+        C_UNI1 = ROUND(VALOR_MODIFICADO(C_UNI1, p_c_uni1, p_c_uni1_mod), 4),
+        PR_PRECIO = ROUND(VALOR_MODIFICADO(PR_PRECIO, p_pr_precio, p_pr_precio_mod), 4),
+        PJ_DTOMED = VALOR_MODIFICADO(PJ_DTOMED, p_pj_dtomed, p_pj_dtomed_mod),
+        F_ENTRPREV = VALOR_MODIFICADO(F_ENTRPREV, p_f_entrprev, p_f_entrprev_mod),
+        OBSER = VALOR_MODIFICADO(OBSER, p_obser, p_obser_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision AND N_LIN = p_n_lin;
+    CALL CALCULA_IMPORTES_LINEA(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_n_lin);
+  END IF;
+END //
+
+CREATE PROCEDURE BORRA_GGOFELIN(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_capitulo INT, IN p_n_revision INT, IN p_n_lin INT,
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT REVISION_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision) THEN
+    SET p_mensaje_error = MENSAJE_OFERTA(p_ggofetip_cod, p_n_ofe, p_n_revision);
+  ELSEIF NOT EXISTS (SELECT 1 FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                     AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+                     AND N_REVISION = p_n_revision AND N_LIN = p_n_lin
+                     AND (p_capitulo IS NULL OR CAPITULO = p_capitulo)) THEN
+    SET p_mensaje_error = CONCAT('No existe la línea ', IFNULL(p_n_lin, ''), ' de la oferta ', p_ggofetip_cod, ' ', p_n_ofe);
+  ELSE
+    DELETE FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision AND N_LIN = p_n_lin;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_GGOFELIN(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT, IN p_capitulo INT, IN p_n_lin INT,
+  IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT L.GGOFETIP_COD, L.N_OFE, L.N_REVISION, L.CAPITULO AS N_CAPITULO, L.N_LIN, L.SF_GGOFELIN, O.SF_QUOTE,
+         L.GAART_COD, L.DESCRIP, L.C_UNI1, L.PR_PRECIO, L.I_BRUTOEMP, L.I_NETOEXT, L.PJ_DTOMED
+    FROM GGOFELIN L
+    JOIN GGOFECAB O ON O.EMPGRUPO_COD = L.EMPGRUPO_COD AND O.EMP_COD = L.EMP_COD AND O.TIP_VC = L.TIP_VC
+     AND O.GGOFETIP_COD = L.GGOFETIP_COD AND O.N_OFE = L.N_OFE AND O.N_REVISION = L.N_REVISION
+    WHERE (p_empgrupo_cod IS NULL OR L.EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_emp_cod IS NULL OR L.EMP_COD = p_emp_cod)
+      AND (p_tip_vc IS NULL OR L.TIP_VC = p_tip_vc)
+      AND (p_ggofetip_cod IS NULL OR L.GGOFETIP_COD = p_ggofetip_cod)
+      AND (p_n_ofe IS NULL OR L.N_OFE = p_n_ofe)
+      AND (p_n_revision IS NULL OR L.N_REVISION = p_n_revision)
+      AND (p_capitulo IS NULL OR L.CAPITULO = p_capitulo)
+      AND (p_n_lin IS NULL OR L.N_LIN = p_n_lin)
+    ORDER BY L.GGOFETIP_COD, L.N_OFE, L.N_REVISION, L.N_LIN;
+END //
+
+CREATE PROCEDURE DAME_DTOCAB(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT, IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT 'LIN' AS GGDTOTIP_COD, SUM(I_BRUTOEMP) AS I_BASEEXT, PJ_DTOMED AS PJI_VALOR,
+         SUM(I_BRUTOEMP - I_NETOEXT) AS I_DTOREXT
+    FROM GGOFELIN
+    WHERE (p_empgrupo_cod IS NULL OR EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_emp_cod IS NULL OR EMP_COD = p_emp_cod)
+      AND (p_tip_vc IS NULL OR TIP_VC = p_tip_vc)
+      AND (p_ggofetip_cod IS NULL OR GGOFETIP_COD = p_ggofetip_cod)
+      AND (p_n_ofe IS NULL OR N_OFE = p_n_ofe)
+      AND (p_n_revision IS NULL OR N_REVISION = p_n_revision)
+      AND PJ_DTOMED <> 0
+    GROUP BY PJ_DTOMED
+    ORDER BY PJ_DTOMED;
+END //
+
+CREATE PROCEDURE MODIFICA_RSOCDIROFE(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_tipo VARCHAR(4000),
+  IN p_rsocdir_nom VARCHAR(40), IN p_rsocdir_nom_ant VARCHAR(40), IN p_rsocdir_nom_mod VARCHAR(4000),
+  IN p_dir VARCHAR(80), IN p_dir_ant VARCHAR(80), IN p_dir_mod VARCHAR(4000),
+  IN p_cod_postal VARCHAR(10), IN p_cod_postal_ant VARCHAR(10), IN p_cod_postal_mod VARCHAR(4000),
+  IN p_poblac_cod VARCHAR(8), IN p_poblac_cod_ant VARCHAR(8), IN p_poblac_cod_mod VARCHAR(4000),
+  IN p_poblac_nom VARCHAR(40), IN p_poblac_nom_ant VARCHAR(40), IN p_poblac_nom_mod VARCHAR(4000),
+  IN p_provi_cod VARCHAR(4), IN p_provi_cod_ant VARCHAR(4), IN p_provi_cod_mod VARCHAR(4000),
+  IN p_iso_cod VARCHAR(2), IN p_iso_cod_ant VARCHAR(2), IN p_iso_cod_mod VARCHAR(4000),
+  IN p_telefono VARCHAR(25), IN p_telefono_ant VARCHAR(25), IN p_telefono_mod VARCHAR(4000),
+  IN p_telefax VARCHAR(25), IN p_telefax_ant VARCHAR(25), IN p_telefax_mod VARCHAR(4000),
+  IN p_email VARCHAR(100), IN p_email_ant VARCHAR(100), IN p_email_mod VARCHAR(4000),
+  IN p_ggmenvio_cod VARCHAR(4), IN p_ggmenvio_cod_ant VARCHAR(4), IN p_ggmenvio_cod_mod VARCHAR(4000),
+  IN p_cod VARCHAR(6), IN p_cod_ant VARCHAR(6), IN p_cod_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_rsocdir_cod VARCHAR(6), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  DECLARE l_n_revision INT DEFAULT ULTIMA_REVISION(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe);
+  DECLARE l_rsocial_cod VARCHAR(20);
+  SET p_rsocdir_cod = NULL, p_mensaje_error = NULL;
+  IF IFNULL(p_tipo, '') NOT IN ('Dir. Envío', 'Dir. Facturación') THEN
+    SET p_mensaje_error = CONCAT('Tipo de dirección no válido para una oferta: ', IFNULL(p_tipo, ''));
+  ELSEIF p_n_ofe IS NOT NULL AND l_n_revision IS NULL THEN
+    SET p_mensaje_error = CONCAT('No existe la oferta ', IFNULL(p_ggofetip_cod, ''), ' ', p_n_ofe);
+  ELSE
+    IF p_n_ofe IS NOT NULL THEN
+      -- La dirección que la revisión más alta de la oferta tiene para ese tipo.
+      SELECT C.RSOCIAL_COD, IF(p_tipo = 'Dir. Envío', O.RSOCDIR_ENV, O.RSOCDIR_FAC) INTO l_rsocial_cod, p_rsocdir_cod
+        FROM GGOFECAB O
+        JOIN GGCLIPR C ON C.EMPGRUPO_COD = O.EMPGRUPO_COD AND C.TIP_VC = O.TIP_VC AND C.COD = O.GGCLIPR_COD
+        WHERE O.EMPGRUPO_COD = p_empgrupo_cod AND O.EMP_COD = p_emp_cod AND O.TIP_VC = p_tip_vc
+          AND O.GGOFETIP_COD = p_ggofetip_cod AND O.N_OFE = p_n_ofe AND O.N_REVISION = l_n_revision;
+    END IF;
+    IF p_rsocdir_cod IS NULL THEN
+      -- Sin dirección: se crea con los valores nuevos bajo la razón social del cliente p_cod.
+      IF NOT CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_cod) THEN
+        SET p_mensaje_error = CONCAT('No existe el cliente ', IFNULL(p_cod, ''));
+      ELSE
+        SELECT RSOCIAL_COD INTO l_rsocial_cod FROM GGCLIPR
+          WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND COD = p_cod;
+        CALL CREA_RSOCDIR(l_rsocial_cod, p_rsocdir_nom, p_dir, p_cod_postal, p_poblac_cod, p_poblac_nom, p_provi_cod,
+                          p_iso_cod, p_telefono, p_telefax, p_email, p_ggmenvio_cod, p_culture_info,
+                          p_rsocdir_cod, p_mensaje_error);
+        -- Con oferta, la revisión pasa a tener la dirección creada.
+        UPDATE GGOFECAB SET
+            RSOCDIR_ENV = IF(p_tipo = 'Dir. Envío', p_rsocdir_cod, RSOCDIR_ENV),
+            RSOCDIR_FAC = IF(p_tipo = 'Dir. Facturación', p_rsocdir_cod, RSOCDIR_FAC)
+          WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+            AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = l_n_revision;
+      END IF;
+    ELSE
+      CALL MODIFICA_RSOCDIR(l_rsocial_cod, p_rsocdir_cod, p_rsocdir_nom, p_rsocdir_nom_ant, p_rsocdir_nom_mod,
+          p_dir, p_dir_ant, p_dir_mod, p_cod_postal, p_cod_postal_ant, p_cod_postal_mod,
+          p_poblac_cod, p_poblac_cod_ant, p_poblac_cod_mod, p_poblac_nom, p_poblac_nom_ant, p_poblac_nom_mod,
+          p_provi_cod, p_provi_cod_ant, p_provi_cod_mod, p_iso_cod, p_iso_cod_ant, p_iso_cod_mod,
+          p_telefono, p_telefono_ant, p_telefono_mod, p_telefax, p_telefax_ant, p_telefax_mod,
+          p_email, p_email_ant, p_email_mod, p_ggmenvio_cod, p_ggmenvio_cod_ant, p_ggmenvio_cod_mod,
+          p_culture_info, p_mensaje_error);
+    END IF;
+  END IF;
+END //
+
+DELIMITER ;
