@@ -1117,3 +1117,310 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Clasificaciones y observaciones de ofertas; identificadores del CRM ------------------------------
+
+-- Clasificaciones de una oferta (por número de oferta): un valor por tipo.
+CREATE TABLE GGXCLASI (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, EMP_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL,
+  GGOFETIP_COD VARCHAR(8) NOT NULL, N_OFE INT NOT NULL, GGCLATIP_COD VARCHAR(10) NOT NULL, GGCLASIF VARCHAR(40),
+  PRIMARY KEY (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, GGCLATIP_COD)
+);
+
+-- Clasificaciones de una línea de oferta: un valor por tipo.
+CREATE TABLE GAXCLASI (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, EMP_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL,
+  GGOFETIP_COD VARCHAR(8) NOT NULL, N_OFE INT NOT NULL, N_LIN INT NOT NULL, GACLATIP_COD VARCHAR(10) NOT NULL,
+  GACLASIF VARCHAR(40),
+  PRIMARY KEY (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_LIN, GACLATIP_COD)
+);
+
+-- Observaciones de una oferta: una por tipo.
+CREATE TABLE GXOBSCAB (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, EMP_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL,
+  GGOFETIP_COD VARCHAR(8) NOT NULL, N_OFE INT NOT NULL, GGOBSTIP_COD VARCHAR(4) NOT NULL,
+  COMENTARIO VARCHAR(1000), INCID_SN VARCHAR(1),
+  PRIMARY KEY (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, GGOBSTIP_COD)
+);
+
+-- Observaciones de una línea de oferta: una por tipo.
+CREATE TABLE GXOBSLIN (
+  EMPGRUPO_COD VARCHAR(4) NOT NULL, EMP_COD VARCHAR(4) NOT NULL, TIP_VC VARCHAR(1) NOT NULL,
+  GGOFETIP_COD VARCHAR(8) NOT NULL, N_OFE INT NOT NULL, N_LIN INT NOT NULL, GGOBSTIP_COD VARCHAR(4) NOT NULL,
+  COMENTARIO VARCHAR(1000), INCID_SN VARCHAR(1),
+  PRIMARY KEY (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_LIN, GGOBSTIP_COD)
+);
+
+DELIMITER //
+
+-- Una línea existe si está en alguna revisión de la oferta.
+CREATE FUNCTION LINEA_EXISTE(p_empgrupo_cod VARCHAR(4), p_emp_cod VARCHAR(4), p_tip_vc VARCHAR(1),
+                             p_ggofetip_cod VARCHAR(8), p_n_ofe INT, p_n_lin INT)
+  RETURNS BOOLEAN READS SQL DATA
+  RETURN EXISTS (SELECT 1 FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin) //
+
+CREATE PROCEDURE CREA_CLASIF_OFE(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_ggclatip_cod VARCHAR(10),
+  IN p_ggclasif_cod VARCHAR(40), IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF ULTIMA_REVISION(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe) IS NULL THEN
+    SET p_mensaje_error = CONCAT('No existe la oferta ', IFNULL(p_ggofetip_cod, ''), ' ', IFNULL(p_n_ofe, ''));
+  ELSEIF EXISTS (SELECT 1 FROM GGXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+                 AND GGCLATIP_COD = p_ggclatip_cod) THEN
+    SET p_mensaje_error = CONCAT('La oferta ', p_ggofetip_cod, ' ', p_n_ofe, ' ya tiene la clasificación ', p_ggclatip_cod);
+  ELSE
+    INSERT INTO GGXCLASI (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, GGCLATIP_COD, GGCLASIF)
+      VALUES (p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_ggclatip_cod, p_ggclasif_cod);
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_CLASIF_OFE(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT, IN p_ggclatip_cod VARCHAR(10),
+  IN p_ggclasif_cod VARCHAR(40), IN p_ggclasif_cod_ant VARCHAR(40), IN p_ggclasif_cod_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT REVISION_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision) THEN
+    SET p_mensaje_error = MENSAJE_OFERTA(p_ggofetip_cod, p_n_ofe, p_n_revision);
+  ELSEIF NOT EXISTS (SELECT 1 FROM GGXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                     AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+                     AND GGCLATIP_COD = p_ggclatip_cod) THEN
+    SET p_mensaje_error = CONCAT('La oferta ', p_ggofetip_cod, ' ', p_n_ofe, ' no tiene la clasificación ', IFNULL(p_ggclatip_cod, ''));
+  ELSE
+    UPDATE GGXCLASI SET GGCLASIF = VALOR_MODIFICADO(GGCLASIF, p_ggclasif_cod, p_ggclasif_cod_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND GGCLATIP_COD = p_ggclatip_cod;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_GGXCLASI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggxtip_cod VARCHAR(4000), IN p_n_docum DECIMAL(20,6), IN p_tipo VARCHAR(4000),
+  IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT GGCLATIP_COD, GGCLASIF FROM GGXCLASI
+    WHERE (p_empgrupo_cod IS NULL OR EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_emp_cod IS NULL OR EMP_COD = p_emp_cod)
+      AND (p_tip_vc IS NULL OR TIP_VC = p_tip_vc)
+      AND (p_ggxtip_cod IS NULL OR GGOFETIP_COD = p_ggxtip_cod)
+      AND (p_n_docum IS NULL OR N_OFE = p_n_docum)
+    ORDER BY GGOFETIP_COD, N_OFE, GGCLATIP_COD;
+END //
+
+CREATE PROCEDURE CREA_CLASIF_OFELIN(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_lin INT, IN p_gaclatip_cod VARCHAR(10),
+  IN p_gaclasif_cod VARCHAR(40), IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin) THEN
+    SET p_mensaje_error = CONCAT('No existe la línea ', IFNULL(p_n_lin, ''), ' de la oferta ', IFNULL(p_ggofetip_cod, ''), ' ', IFNULL(p_n_ofe, ''));
+  ELSEIF EXISTS (SELECT 1 FROM GAXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin
+                 AND GACLATIP_COD = p_gaclatip_cod) THEN
+    SET p_mensaje_error = CONCAT('La línea ', p_n_lin, ' ya tiene la clasificación ', p_gaclatip_cod);
+  ELSE
+    INSERT INTO GAXCLASI (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_LIN, GACLATIP_COD, GACLASIF)
+      VALUES (p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin, p_gaclatip_cod, p_gaclasif_cod);
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_CLASIF_OFELIN(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_lin INT, IN p_gaclatip_cod VARCHAR(10),
+  IN p_gaclasif_cod VARCHAR(40), IN p_gaclasif_cod_ant VARCHAR(40), IN p_gaclasif_cod_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT EXISTS (SELECT 1 FROM GAXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin
+                 AND GACLATIP_COD = p_gaclatip_cod) THEN
+    SET p_mensaje_error = CONCAT('La línea ', IFNULL(p_n_lin, ''), ' no tiene la clasificación ', IFNULL(p_gaclatip_cod, ''));
+  ELSE
+    UPDATE GAXCLASI SET GACLASIF = VALOR_MODIFICADO(GACLASIF, p_gaclasif_cod, p_gaclasif_cod_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin AND GACLATIP_COD = p_gaclatip_cod;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_GAXCLASI(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggxtip_cod VARCHAR(4000), IN p_n_docum DECIMAL(20,6), IN p_n_lin DECIMAL(20,6),
+  IN p_tipo VARCHAR(4000), IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT GACLATIP_COD, GACLASIF FROM GAXCLASI
+    WHERE (p_empgrupo_cod IS NULL OR EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_emp_cod IS NULL OR EMP_COD = p_emp_cod)
+      AND (p_tip_vc IS NULL OR TIP_VC = p_tip_vc)
+      AND (p_ggxtip_cod IS NULL OR GGOFETIP_COD = p_ggxtip_cod)
+      AND (p_n_docum IS NULL OR N_OFE = p_n_docum)
+      AND (p_n_lin IS NULL OR N_LIN = p_n_lin)
+    ORDER BY GGOFETIP_COD, N_OFE, N_LIN, GACLATIP_COD;
+END //
+
+CREATE PROCEDURE CREA_OBS_OFE(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_ggobstip_cod VARCHAR(4),
+  IN p_comentario VARCHAR(1000), IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF ULTIMA_REVISION(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe) IS NULL THEN
+    SET p_mensaje_error = CONCAT('No existe la oferta ', IFNULL(p_ggofetip_cod, ''), ' ', IFNULL(p_n_ofe, ''));
+  ELSEIF EXISTS (SELECT 1 FROM GXOBSCAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+                 AND GGOBSTIP_COD = p_ggobstip_cod) THEN
+    SET p_mensaje_error = CONCAT('La oferta ', p_ggofetip_cod, ' ', p_n_ofe, ' ya tiene la observación ', p_ggobstip_cod);
+  ELSE
+    INSERT INTO GXOBSCAB (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, GGOBSTIP_COD, COMENTARIO, INCID_SN)
+      VALUES (p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_ggobstip_cod, p_comentario, 'N');
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_OBS_OFE(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT, IN p_ggobstip_cod VARCHAR(4),
+  IN p_comentario VARCHAR(1000), IN p_comentario_ant VARCHAR(1000), IN p_comentario_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT REVISION_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision) THEN
+    SET p_mensaje_error = MENSAJE_OFERTA(p_ggofetip_cod, p_n_ofe, p_n_revision);
+  ELSEIF NOT EXISTS (SELECT 1 FROM GXOBSCAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                     AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+                     AND GGOBSTIP_COD = p_ggobstip_cod) THEN
+    SET p_mensaje_error = CONCAT('La oferta ', p_ggofetip_cod, ' ', p_n_ofe, ' no tiene la observación ', IFNULL(p_ggobstip_cod, ''));
+  ELSE
+    UPDATE GXOBSCAB SET COMENTARIO = VALOR_MODIFICADO(COMENTARIO, p_comentario, p_comentario_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND GGOBSTIP_COD = p_ggobstip_cod;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_GXOBSCAB(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggxtip_cod VARCHAR(4000), IN p_n_docum DECIMAL(20,6), IN p_tipo VARCHAR(4000),
+  IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT GGOBSTIP_COD, COMENTARIO, INCID_SN FROM GXOBSCAB
+    WHERE (p_empgrupo_cod IS NULL OR EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_emp_cod IS NULL OR EMP_COD = p_emp_cod)
+      AND (p_tip_vc IS NULL OR TIP_VC = p_tip_vc)
+      AND (p_ggxtip_cod IS NULL OR GGOFETIP_COD = p_ggxtip_cod)
+      AND (p_n_docum IS NULL OR N_OFE = p_n_docum)
+    ORDER BY GGOFETIP_COD, N_OFE, GGOBSTIP_COD;
+END //
+
+CREATE PROCEDURE CREA_OBS_OFELIN(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_lin INT, IN p_ggobstip_cod VARCHAR(4),
+  IN p_comentario VARCHAR(1000), IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin) THEN
+    SET p_mensaje_error = CONCAT('No existe la línea ', IFNULL(p_n_lin, ''), ' de la oferta ', IFNULL(p_ggofetip_cod, ''), ' ', IFNULL(p_n_ofe, ''));
+  ELSEIF EXISTS (SELECT 1 FROM GXOBSLIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin
+                 AND GGOBSTIP_COD = p_ggobstip_cod) THEN
+    SET p_mensaje_error = CONCAT('La línea ', p_n_lin, ' ya tiene la observación ', p_ggobstip_cod);
+  ELSE
+    INSERT INTO GXOBSLIN (EMPGRUPO_COD, EMP_COD, TIP_VC, GGOFETIP_COD, N_OFE, N_LIN, GGOBSTIP_COD, COMENTARIO, INCID_SN)
+      VALUES (p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin, p_ggobstip_cod, p_comentario, 'N');
+  END IF;
+END //
+
+CREATE PROCEDURE MODIFICA_OBS_OFELIN(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_lin INT, IN p_ggobstip_cod VARCHAR(4),
+  IN p_comentario VARCHAR(1000), IN p_comentario_ant VARCHAR(1000), IN p_comentario_mod VARCHAR(4000),
+  IN p_culture_info VARCHAR(10), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  SET p_mensaje_error = NULL;
+  IF NOT EXISTS (SELECT 1 FROM GXOBSLIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+                 AND TIP_VC = p_tip_vc AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin
+                 AND GGOBSTIP_COD = p_ggobstip_cod) THEN
+    SET p_mensaje_error = CONCAT('La línea ', IFNULL(p_n_lin, ''), ' no tiene la observación ', IFNULL(p_ggobstip_cod, ''));
+  ELSE
+    UPDATE GXOBSLIN SET COMENTARIO = VALOR_MODIFICADO(COMENTARIO, p_comentario, p_comentario_mod)
+      WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin AND GGOBSTIP_COD = p_ggobstip_cod;
+  END IF;
+END //
+
+CREATE PROCEDURE DAME_GXOBSLIN(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
+  IN p_ggxtip_cod VARCHAR(4000), IN p_n_docum DECIMAL(20,6), IN p_n_lin DECIMAL(20,6),
+  IN p_tipo VARCHAR(4000), IN p_opciones VARCHAR(4000))
+BEGIN
+  SELECT GGOBSTIP_COD, COMENTARIO, INCID_SN FROM GXOBSLIN
+    WHERE (p_empgrupo_cod IS NULL OR EMPGRUPO_COD = p_empgrupo_cod)
+      AND (p_emp_cod IS NULL OR EMP_COD = p_emp_cod)
+      AND (p_tip_vc IS NULL OR TIP_VC = p_tip_vc)
+      AND (p_ggxtip_cod IS NULL OR GGOFETIP_COD = p_ggxtip_cod)
+      AND (p_n_docum IS NULL OR N_OFE = p_n_docum)
+      AND (p_n_lin IS NULL OR N_LIN = p_n_lin)
+    ORDER BY GGOFETIP_COD, N_OFE, N_LIN, GGOBSTIP_COD;
+END //
+
+-- Escribe p_sf_cod en la columna del identificador del CRM de una fila. p_pk lleva la clave de la fila
+-- tras el grupo y la empresa, separada por ';':
+--   GGCLIPR       TIP_VC;COD                                  -> SF_GGCLIPR       (p. ej. 'V;12')
+--   RSOCDIR       RSOCIAL_COD;RSOCDIR_COD                     -> SF_RSOCDIR
+--   GGCLICONTDEF  TIP_VC;GGCLIPR_COD;CONTACTIP_COD;NOMBRE     -> SF_GGCLICONTDEF
+--   GGOFECAB      TIP_VC;GGOFETIP_COD;N_OFE;N_REVISION        -> SF_QUOTE
+--   GGOFELIN      TIP_VC;GGOFETIP_COD;N_OFE;N_REVISION;N_LIN  -> SF_GGOFELIN
+CREATE PROCEDURE ACTUALIZA_CAMPOS_SF(
+  IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_sf_cod VARCHAR(4000),
+  IN p_tabla VARCHAR(4000), IN p_pk VARCHAR(4000), OUT p_mensaje_error VARCHAR(4000))
+BEGIN
+  DECLARE l_partes INT DEFAULT LENGTH(p_pk) - LENGTH(REPLACE(p_pk, ';', '')) + 1;
+  DECLARE l_1 VARCHAR(4000) DEFAULT SUBSTRING_INDEX(p_pk, ';', 1);
+  DECLARE l_2 VARCHAR(4000) DEFAULT SUBSTRING_INDEX(SUBSTRING_INDEX(p_pk, ';', 2), ';', -1);
+  DECLARE l_3 VARCHAR(4000) DEFAULT SUBSTRING_INDEX(SUBSTRING_INDEX(p_pk, ';', 3), ';', -1);
+  DECLARE l_4 VARCHAR(4000) DEFAULT SUBSTRING_INDEX(SUBSTRING_INDEX(p_pk, ';', 4), ';', -1);
+  DECLARE l_5 VARCHAR(4000) DEFAULT SUBSTRING_INDEX(SUBSTRING_INDEX(p_pk, ';', 5), ';', -1);
+  DECLARE l_existe BOOLEAN DEFAULT FALSE;
+  SET p_mensaje_error = NULL;
+  CASE p_tabla
+    WHEN 'GGCLIPR' THEN
+      SET l_existe = l_partes = 2 AND CLIENTE_EXISTE(p_empgrupo_cod, p_emp_cod, l_1, l_2);
+      IF l_existe THEN
+        UPDATE GGCLIPR SET SF_GGCLIPR = p_sf_cod WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = l_1 AND COD = l_2;
+      END IF;
+    WHEN 'RSOCDIR' THEN
+      SET l_existe = l_partes = 2 AND EXISTS (SELECT 1 FROM RSOCDIR WHERE RSOCIAL_COD = l_1 AND RSOCDIR_COD = l_2);
+      IF l_existe THEN
+        UPDATE RSOCDIR SET SF_RSOCDIR = p_sf_cod WHERE RSOCIAL_COD = l_1 AND RSOCDIR_COD = l_2;
+      END IF;
+    WHEN 'GGCLICONTDEF' THEN
+      SET l_existe = l_partes = 4 AND CONTACTO_EXISTE(p_empgrupo_cod, p_emp_cod, l_1, l_2, l_3, l_4);
+      IF l_existe THEN
+        UPDATE GGCLICONTDEF SET SF_GGCLICONTDEF = p_sf_cod WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = l_1
+          AND GGCLIPR_COD = l_2 AND CONTACTIP_COD = l_3 AND NOMBRE = l_4;
+      END IF;
+    WHEN 'GGOFECAB' THEN
+      SET l_existe = l_partes = 4 AND REVISION_EXISTE(p_empgrupo_cod, p_emp_cod, l_1, l_2, l_3, l_4);
+      IF l_existe THEN
+        UPDATE GGOFECAB SET SF_QUOTE = p_sf_cod WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+          AND TIP_VC = l_1 AND GGOFETIP_COD = l_2 AND N_OFE = l_3 AND N_REVISION = l_4;
+      END IF;
+    WHEN 'GGOFELIN' THEN
+      SET l_existe = l_partes = 5 AND EXISTS (SELECT 1 FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod
+        AND EMP_COD = p_emp_cod AND TIP_VC = l_1 AND GGOFETIP_COD = l_2 AND N_OFE = l_3 AND N_REVISION = l_4 AND N_LIN = l_5);
+      IF l_existe THEN
+        UPDATE GGOFELIN SET SF_GGOFELIN = p_sf_cod WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod
+          AND TIP_VC = l_1 AND GGOFETIP_COD = l_2 AND N_OFE = l_3 AND N_REVISION = l_4 AND N_LIN = l_5;
+      END IF;
+    ELSE
+      SET p_mensaje_error = CONCAT('Tabla no válida: ', IFNULL(p_tabla, ''));
+  END CASE;
+  IF p_mensaje_error IS NULL AND NOT l_existe THEN
+    SET p_mensaje_error = CONCAT('No existe la fila ', IFNULL(p_pk, ''), ' de la tabla ', p_tabla);
+  END IF;
+END //
+
+DELIMITER ;

@@ -6,20 +6,6 @@ namespace Dalrazo.Bd.Tests
 {
     public class OfertasTests : PruebaBd
     {
-        protected (string Tipo, int N_ofe, int Revision) CreaOferta(int p_cod, string p_sf_oportunidad = null, string p_rsocdir_env = null)
-        {
-            Cs_sf_pkg.CREA_GGOFECAB(transaccion, GRUPO, EMPRESA, TIPO, p_sf_oportunidad, "SF-Q", p_cod, null, null, "PEND", "Ref. 1",
-                "CAMP", "EUR", p_rsocdir_env, null, "es-ES", out string l_tipo, out int? l_n_ofe, out int? l_revision, out decimal? l_total);
-            return (l_tipo, l_n_ofe.Value, l_revision.Value);
-        }
-
-        protected int CreaLinea(int p_n_ofe, int p_revision, int? p_capitulo, decimal? p_cantidad, decimal? p_precio, decimal? p_dto)
-        {
-            Cs_sf_pkg.CREA_GGOFELIN(transaccion, GRUPO, EMPRESA, TIPO, "VO", p_n_ofe, p_capitulo, p_revision, "SF-L", "art", "Artículo",
-                null, p_cantidad, p_precio, p_dto, null, null, "es-ES", out int? l_n_lin, out _, out _, out _, out _, out _);
-            return l_n_lin.Value;
-        }
-
         private int CreaCapitulo(int p_n_ofe, string p_descrip)
         {
             transaccion.CREA_CAPITULO(GRUPO, EMPRESA, TIPO, "VO", p_n_ofe, p_descrip, "es-ES", out int? l_capitulo, out _);
