@@ -108,7 +108,7 @@ namespace Dalrazo.Bd.Tests
                 null, null, null, null, null, null, null, null, null, out l_cod, out l_mensaje);
             Assert.Equal("La razón social del cliente es obligatoria", l_mensaje);
 
-            Assert.Equal(0L, Valor("SELECT COUNT(*) FROM GGCLIPR"));
+            Assert.Equal(0L, Valor("SELECT COUNT(*) FROM GGCLIPR WHERE EMPGRUPO_COD = @grupo", ("@grupo", GRUPO)));
             Assert.Equal(0L, Valor("SELECT COUNT(*) FROM RSOCIAL WHERE RSOCIAL_COD = 'RS9'"));
         }
 

@@ -15,7 +15,7 @@ namespace Dalrazo.Bd.Tests
     /// </summary>
     public abstract class PruebaBd : IDisposable
     {
-        public const string GRUPO = "G1";
+        public const string GRUPO = "PR";
         public const string EMPRESA = "E1";
         public const string TIPO = "V";
 
