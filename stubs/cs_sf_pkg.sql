@@ -173,6 +173,11 @@ BEGIN
       WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND COD = p_ggclipr_cod;
     SELECT RSOCIAL_COD, RSOCCONDI_COD INTO l_rsocial_cod, l_rsoccondi_cod FROM GGCLIPR
       WHERE EMPGRUPO_COD = p_empgrupo_cod AND TIP_VC = p_tip_vc AND COD = p_ggclipr_cod;
+    -- Una condición de pago que la razón social aún no tiene se crea, como en CREA_CLIENTE.
+    IF l_rsoccondi_cod IS NOT NULL
+       AND NOT EXISTS (SELECT 1 FROM RSOCCONDI WHERE RSOCIAL_COD = l_rsocial_cod AND RSOCCONDI_COD = l_rsoccondi_cod) THEN
+      INSERT INTO RSOCCONDI (RSOCIAL_COD, RSOCCONDI_COD) VALUES (l_rsocial_cod, l_rsoccondi_cod);
+    END IF;
     UPDATE RSOCCONDI SET
         DESCRIP = VALOR_MODIFICADO(DESCRIP, p_descrip, p_descrip_mod),
         FPAGO_COD = VALOR_MODIFICADO(FPAGO_COD, p_fpago_cod, p_fpago_cod_mod),
@@ -777,13 +782,14 @@ CREATE FUNCTION MENSAJE_OFERTA(p_ggofetip_cod VARCHAR(8), p_n_ofe INT, p_n_revis
   RETURN CONCAT('No existe la oferta ', IFNULL(p_ggofetip_cod, ''), ' ', IFNULL(p_n_ofe, ''), ' revisión ',
                 IFNULL(p_n_revision, '')) //
 
--- Importes de una línea: bruto = cantidad x precio y neto = bruto menos el descuento, a dos decimales.
+-- Importes de una línea: bruto = cantidad x precio y neto = bruto menos el descuento (sin descuento,
+-- el bruto), a dos decimales.
 CREATE PROCEDURE CALCULA_IMPORTES_LINEA(IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
                                         IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT, IN p_n_revision INT, IN p_n_lin INT)
 BEGIN
   UPDATE GGOFELIN SET
       I_BRUTOEMP = ROUND(C_UNI1 * PR_PRECIO, 2),
-      I_NETOEXT = ROUND(ROUND(C_UNI1 * PR_PRECIO, 2) * (1 - PJ_DTOMED / 100), 2)
+      I_NETOEXT = ROUND(ROUND(C_UNI1 * PR_PRECIO, 2) * (1 - IFNULL(PJ_DTOMED, 0) / 100), 2)
     WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
       AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision AND N_LIN = p_n_lin;
 END //
@@ -881,6 +887,20 @@ BEGIN
       AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision;
     DELETE FROM GGOFECAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
       AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision;
+    -- Las clasificaciones y observaciones van con la oferta y con cada línea mientras alguna revisión
+    -- las tenga.
+    DELETE FROM GAXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+      AND NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, N_LIN);
+    DELETE FROM GXOBSLIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+      AND NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, N_LIN);
+    IF ULTIMA_REVISION(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe) IS NULL THEN
+      DELETE FROM GGXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe;
+      DELETE FROM GXOBSCAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe;
+    END IF;
   END IF;
 END //
 
@@ -1012,6 +1032,13 @@ BEGIN
   ELSE
     DELETE FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
       AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision AND N_LIN = p_n_lin;
+    -- Las clasificaciones y observaciones de la línea se van con ella si ninguna revisión la tiene ya.
+    IF NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin) THEN
+      DELETE FROM GAXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin;
+      DELETE FROM GXOBSLIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin;
+    END IF;
   END IF;
 END //
 

@@ -52,6 +52,19 @@ namespace Dalrazo.Bd.Tests
             Assert.Equal("60 días", l_condicion.DESCRIP);
             Assert.Equal(10, l_condicion.DIAPAG1);
             Assert.Equal(20, l_condicion.DIAPAG2);
+
+            // Una condición de pago nueva se guarda con los valores que la acompañan.
+            Cs_sf_pkg.MODIFICA_CLIENTE(transaccion, GRUPO, EMPRESA, TIPO, l_cod,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null,
+                "C2", "C1", "S",
+                "Contado", "60 días", "S",
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                "es-ES");
+            Assert.Equal("Contado", Assert.Single(Cs_sf_pkg.DAME_RSOCCONDI(transaccion, "RS1", "C2", null)).DESCRIP);
         }
 
         [Fact]

@@ -75,11 +75,24 @@ namespace Dalrazo.Bd.Tests
             CreaLinea(l_oferta.N_ofe, 0, null, 1m, 1m, null);
             CreaLinea(l_oferta.N_ofe, 1, CreaCapitulo(l_oferta.N_ofe, null), 1m, 1m, null);
 
+            transaccion.CREA_CLASIF_OFE(GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, "ORIGEN", "WEB", "es-ES");
+            Cs_sf_pkg.CREA_OBS_OFE(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, "GEN", "Nota", "es-ES");
+            transaccion.CREA_CLASIF_OFELIN(GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, 1, "COLOR", "ROJO", "es-ES");
+
             transaccion.BORRA_REVISION(GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, 1, "es-ES");
 
             Assert.Equal(0, Assert.Single(Cs_sf_pkg.DAME_GGOFECAB(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, null, null)).N_REVISION);
             Assert.Equal(0, Assert.Single(Cs_sf_pkg.DAME_GGOFELIN(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, null, null, null, null)).N_REVISION);
             Assert.Empty(Cs_sf_pkg.DAME_CAPITULOS(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, null, null));
+            Assert.Single(Cs_sf_pkg.DAME_GAXCLASI(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, 1, null, null));
+
+            // Sin su última revisión la oferta deja de existir: la siguiente toma su número sin sus
+            // clasificaciones ni observaciones.
+            transaccion.BORRA_REVISION(GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, 0, "es-ES");
+            Assert.Equal(l_oferta.N_ofe, CreaOferta(l_cod, "OPO-2").N_ofe);
+            Assert.Empty(Cs_sf_pkg.DAME_GGXCLASI(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, null, null));
+            Assert.Empty(Cs_sf_pkg.DAME_GXOBSCAB(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, null, null));
+            Assert.Empty(Cs_sf_pkg.DAME_GAXCLASI(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, null, null, null));
         }
 
         [Fact]
@@ -153,6 +166,12 @@ namespace Dalrazo.Bd.Tests
             Cs_sf_pkg.IDAME_GGOFELIN l_linea = Assert.Single(Cs_sf_pkg.DAME_GGOFELIN(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, 0, null, l_n_lin, null));
             Assert.Equal(("B-2", "Artículo", 4m, 10m), (l_linea.GAART_COD, l_linea.DESCRIP, l_linea.C_UNI1, l_linea.PR_PRECIO));
             Assert.Equal((40m, 20m), (l_linea.I_BRUTOEMP, l_linea.I_NETOEXT));
+
+            // Sin descuento, el neto es el bruto.
+            Cs_sf_pkg.MODIFICA_GGOFELIN(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, null, 0, l_n_lin,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, 50m, "", null, null, null, null, null, null, "es-ES");
+            Assert.Equal(40m, Assert.Single(Cs_sf_pkg.DAME_GGOFELIN(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, 0, null, l_n_lin, null)).I_NETOEXT);
         }
 
         [Fact]
@@ -162,10 +181,16 @@ namespace Dalrazo.Bd.Tests
             var l_oferta = CreaOferta(l_cod);
             int l_primera = CreaLinea(l_oferta.N_ofe, 0, null, 1m, 1m, null);
             int l_segunda = CreaLinea(l_oferta.N_ofe, 0, null, 1m, 1m, null);
+            transaccion.CREA_CLASIF_OFELIN(GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, l_segunda, "COLOR", "ROJO", "es-ES");
+            Cs_sf_pkg.CREA_OBS_OFELIN(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, l_segunda, "GEN", "Nota", "es-ES");
 
-            transaccion.BORRA_GGOFELIN(GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, null, 0, l_primera, "es-ES");
+            transaccion.BORRA_GGOFELIN(GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, null, 0, l_segunda, "es-ES");
 
-            Assert.Equal(l_segunda, Assert.Single(Cs_sf_pkg.DAME_GGOFELIN(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, 0, null, null, null)).N_LIN);
+            Assert.Equal(l_primera, Assert.Single(Cs_sf_pkg.DAME_GGOFELIN(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, 0, null, null, null)).N_LIN);
+            // La línea siguiente toma el número de la borrada sin sus clasificaciones ni observaciones.
+            Assert.Equal(l_segunda, CreaLinea(l_oferta.N_ofe, 0, null, 1m, 1m, null));
+            Assert.Empty(Cs_sf_pkg.DAME_GAXCLASI(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, l_segunda, null, null));
+            Assert.Empty(Cs_sf_pkg.DAME_GXOBSLIN(transaccion, GRUPO, EMPRESA, TIPO, "VO", l_oferta.N_ofe, l_segunda, null, null));
         }
 
         [Fact]
