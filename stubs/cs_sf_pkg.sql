@@ -794,6 +794,25 @@ BEGIN
       AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision AND N_LIN = p_n_lin;
 END //
 
+-- Tras borrar líneas o revisiones: las clasificaciones y observaciones de cada línea se van cuando
+-- ninguna revisión tiene ya la línea, y las de la oferta con su última revisión.
+CREATE PROCEDURE BORRA_CLASIF_OBS_SIN_OFERTA(IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4),
+                                             IN p_tip_vc VARCHAR(1), IN p_ggofetip_cod VARCHAR(8), IN p_n_ofe INT)
+BEGIN
+  DELETE FROM GAXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+    AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+    AND NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, N_LIN);
+  DELETE FROM GXOBSLIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+    AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
+    AND NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, N_LIN);
+  IF ULTIMA_REVISION(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe) IS NULL THEN
+    DELETE FROM GGXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe;
+    DELETE FROM GXOBSCAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
+      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe;
+  END IF;
+END //
+
 CREATE PROCEDURE CREA_GGOFECAB(
   IN p_empgrupo_cod VARCHAR(4), IN p_emp_cod VARCHAR(4), IN p_tip_vc VARCHAR(1),
   IN p_sf_oportunidad VARCHAR(18), IN p_sf_quote VARCHAR(18), IN p_ggclipr_cod INT,
@@ -887,20 +906,7 @@ BEGIN
       AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision;
     DELETE FROM GGOFECAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
       AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision;
-    -- Las clasificaciones y observaciones van con la oferta y con cada línea mientras alguna revisión
-    -- las tenga.
-    DELETE FROM GAXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
-      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
-      AND NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, N_LIN);
-    DELETE FROM GXOBSLIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
-      AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe
-      AND NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, N_LIN);
-    IF ULTIMA_REVISION(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe) IS NULL THEN
-      DELETE FROM GGXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
-        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe;
-      DELETE FROM GXOBSCAB WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
-        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe;
-    END IF;
+    CALL BORRA_CLASIF_OBS_SIN_OFERTA(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe);
   END IF;
 END //
 
@@ -1032,13 +1038,7 @@ BEGIN
   ELSE
     DELETE FROM GGOFELIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
       AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_REVISION = p_n_revision AND N_LIN = p_n_lin;
-    -- Las clasificaciones y observaciones de la línea se van con ella si ninguna revisión la tiene ya.
-    IF NOT LINEA_EXISTE(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin) THEN
-      DELETE FROM GAXCLASI WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
-        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin;
-      DELETE FROM GXOBSLIN WHERE EMPGRUPO_COD = p_empgrupo_cod AND EMP_COD = p_emp_cod AND TIP_VC = p_tip_vc
-        AND GGOFETIP_COD = p_ggofetip_cod AND N_OFE = p_n_ofe AND N_LIN = p_n_lin;
-    END IF;
+    CALL BORRA_CLASIF_OBS_SIN_OFERTA(p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe);
   END IF;
 END //
 
