@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using Dalrazo.Bd.Llamadas;
-using fld = Dalrazo.Bd.Llamadas.Funcion;
 #nullable enable
 namespace Dalrazo.Bd
 {
@@ -22,16 +21,16 @@ namespace Dalrazo.Bd
             , String p_tabla
             , String p_pk
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             // The null-forgiving operator only silences the compiler; a transaction whose
-            // Connection is null still reaches fld.Crear with null.
+            // Connection is null still reaches Funcion.Crear with null.
             var vDbConnection = p_transaccion.Connection!;
             __ACTUALIZA_CAMPOS_SF_VVVVVoV vDel;
             // Building the delegate is kept in its own try so a failure there is reported under
             // the same procedure name as a failure while running it, with the original exception
             // kept as inner.
-            try { vDel = fld.Crear<__ACTUALIZA_CAMPOS_SF_VVVVVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__ACTUALIZA_CAMPOS_SF_VVVVVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.ACTUALIZA_CAMPOS_SF", vEx);
@@ -86,11 +85,11 @@ namespace Dalrazo.Bd
             , String p_nombre
             , String p_culture_info
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             __BORRA_CONTACTO_VVVNVVVoV vDel;
-            try { vDel = fld.Crear<__BORRA_CONTACTO_VVVNVVVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__BORRA_CONTACTO_VVVNVVVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.BORRA_CONTACTO", vEx);
@@ -143,11 +142,11 @@ namespace Dalrazo.Bd
             , Int32? p_n_lin
             , String p_culture_info
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             __BORRA_GGOFELIN_VVVVNNNNVoV vDel;
-            try { vDel = fld.Crear<__BORRA_GGOFELIN_VVVVNNNNVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__BORRA_GGOFELIN_VVVVNNNNVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.BORRA_GGOFELIN", vEx);
@@ -198,11 +197,11 @@ namespace Dalrazo.Bd
             , Int32? p_n_revision
             , String p_culture_info
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             __BORRA_REVISION_VVVVNNVoV vDel;
-            try { vDel = fld.Crear<__BORRA_REVISION_VVVVNNVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__BORRA_REVISION_VVVVNNVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.BORRA_REVISION", vEx);
@@ -248,11 +247,11 @@ namespace Dalrazo.Bd
             , String p_tipo
             , String p_culture_info
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             __BORRA_RSOCDIRCLI_VVVNVVoV vDel;
-            try { vDel = fld.Crear<__BORRA_RSOCDIRCLI_VVVNVVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__BORRA_RSOCDIRCLI_VVVNVVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.BORRA_RSOCDIRCLI", vEx);
@@ -302,11 +301,11 @@ namespace Dalrazo.Bd
             , out Int32? p_capitulo
             , out String p_descrip_new
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             __CREA_CAPITULO_VVVVNVVoNoVoV vDel;
-            try { vDel = fld.Crear<__CREA_CAPITULO_VVVVNVVoNoVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__CREA_CAPITULO_VVVVNVVoNoVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.CREA_CAPITULO", vEx);
@@ -360,11 +359,11 @@ namespace Dalrazo.Bd
             , String p_ggclasif_cod
             , String p_culture_info
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             __CREA_CLASIF_CLI_VVVNVVVoV vDel;
-            try { vDel = fld.Crear<__CREA_CLASIF_CLI_VVVNVVVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__CREA_CLASIF_CLI_VVVNVVVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.CREA_CLASIF_CLI", vEx);
@@ -411,11 +410,11 @@ namespace Dalrazo.Bd
             , String p_valor
             , String p_culture_info
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             __CREA_CLASIF_CONTAC_VVVNVVVVVoV vDel;
-            try { vDel = fld.Crear<__CREA_CLASIF_CONTAC_VVVNVVVVVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__CREA_CLASIF_CONTAC_VVVNVVVVVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.CREA_CLASIF_CONTAC", vEx);
@@ -465,11 +464,11 @@ namespace Dalrazo.Bd
             , String p_ggclasif_cod
             , String p_culture_info
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             __CREA_CLASIF_OFE_VVVVNVVVoV vDel;
-            try { vDel = fld.Crear<__CREA_CLASIF_OFE_VVVVNVVVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__CREA_CLASIF_OFE_VVVVNVVVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.CREA_CLASIF_OFE", vEx);
@@ -517,11 +516,11 @@ namespace Dalrazo.Bd
             , String p_gaclasif_cod
             , String p_culture_info
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             __CREA_CLASIF_OFELIN_VVVVNNVVVoV vDel;
-            try { vDel = fld.Crear<__CREA_CLASIF_OFELIN_VVVVNNVVVoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__CREA_CLASIF_OFELIN_VVVVNNVVVoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.CREA_CLASIF_OFELIN", vEx);
@@ -606,14 +605,14 @@ namespace Dalrazo.Bd
             , String p_culture_info
             , out Int32? p_ggclipr_cod
             , out String p_mensaje_error
-            , fld.Config? _p_config = null)
+            , Funcion.Config? _p_config = null)
         {
             var vDbConnection = p_transaccion.Connection!;
             // The delegate name encodes all 41 inputs and both outputs; with so many same-typed
             // arguments, one change in position compiles silently, so edit the name and the call
             // together.
             __CREA_CLIENTE_VVVVVVVVVVVNDDVVVVVNVVNNNNVVVVVNVVVNNNNVVoNoV vDel;
-            try { vDel = fld.Crear<__CREA_CLIENTE_VVVVVVVVVVVNDDVVVVVNVVNNNNVVVVVNVVVNNNNVVoNoV>(vDbConnection, _p_config); }
+            try { vDel = Funcion.Crear<__CREA_CLIENTE_VVVVVVVVVVVNDDVVVVVNVVNNNNVVVVVNVVVNNNNVVoNoV>(vDbConnection, _p_config); }
             catch (Exception vEx)
             {
                 throw new DalrazoException(vEx.Message, "CS_SF_PKG.CREA_CLIENTE", vEx);
