@@ -351,7 +351,8 @@ namespace Dalrazo.Bd
       {
         // Only exceptions raised while Invoke runs are wrapped. Any raised later while the caller
         // enumerates the returned sequence fall outside this try and reach the caller unwrapped.
-        var l_resultado = l_DAME_CAPITULOS.Invoke(p_transaccion
+        // The sequence is returned as is, with no copy or materialisation in this method.
+        return l_DAME_CAPITULOS.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_emp_cod
                            ,p_tip_vc
@@ -360,8 +361,6 @@ namespace Dalrazo.Bd
                            ,p_n_revision
                            ,p_opciones
                           );
-        // The sequence is returned as is, with no copy or materialisation in this method.
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -398,14 +397,13 @@ namespace Dalrazo.Bd
       {
         // Only exceptions thrown during Invoke are wrapped. Enumerating the result later is
         // outside this try.
-        var l_resultado = l_DAME_CLIENTE_PROVEEDOR.Invoke(p_transaccion
+        return l_DAME_CLIENTE_PROVEEDOR.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_emp_cod
                            ,p_tip_vc
                            ,p_cod
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -445,7 +443,7 @@ namespace Dalrazo.Bd
       {
         // The arguments follow the order given in the call type's suffix: two text, one numeric,
         // then four text.
-        var l_resultado = l_DAME_CONTACTO.Invoke(p_transaccion
+        return l_DAME_CONTACTO.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_tip_vc
                            ,p_ggclipr_cod
@@ -454,7 +452,6 @@ namespace Dalrazo.Bd
                            ,p_nombre
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -488,12 +485,11 @@ namespace Dalrazo.Bd
       try
       {
         // Exceptions raised while the caller enumerates the result are not wrapped by this method.
-        var l_resultado = l_DAME_DIRECCIONES.Invoke(p_transaccion
+        return l_DAME_DIRECCIONES.Invoke(p_transaccion
                            ,p_rsocial_cod
                            ,p_cod
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -532,7 +528,7 @@ namespace Dalrazo.Bd
       try
       {
         // Only errors raised during Invoke are wrapped with this source tag.
-        var l_resultado = l_DAME_DTOCAB.Invoke(p_transaccion
+        return l_DAME_DTOCAB.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_emp_cod
                            ,p_tip_vc
@@ -541,7 +537,6 @@ namespace Dalrazo.Bd
                            ,p_n_revision
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -581,7 +576,7 @@ namespace Dalrazo.Bd
       try
       {
         // Argument order must match the suffix: four text, two numeric, then two text.
-        var l_resultado = l_DAME_GAXCLASI.Invoke(p_transaccion
+        return l_DAME_GAXCLASI.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_emp_cod
                            ,p_tip_vc
@@ -591,7 +586,6 @@ namespace Dalrazo.Bd
                            ,p_tipo
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -627,14 +621,13 @@ namespace Dalrazo.Bd
       try
       {
         // Exceptions raised while the result is enumerated fall outside this try.
-        var l_resultado = l_DAME_GGCLICLASI.Invoke(p_transaccion
+        return l_DAME_GGCLICLASI.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_tip_vc
                            ,p_ggclipr_cod
                            ,p_ggclatip_cod
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -670,14 +663,13 @@ namespace Dalrazo.Bd
       try
       {
         // Only errors thrown by Invoke are wrapped with this source tag.
-        var l_resultado = l_DAME_GGCLIPROBS.Invoke(p_transaccion
+        return l_DAME_GGCLIPROBS.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_tip_vc
                            ,p_cod
                            ,p_ggobstip_cod
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -716,7 +708,7 @@ namespace Dalrazo.Bd
       try
       {
         // Exceptions raised while the caller enumerates the result are not wrapped here.
-        var l_resultado = l_DAME_GGOFECAB.Invoke(p_transaccion
+        return l_DAME_GGOFECAB.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_emp_cod
                            ,p_tip_vc
@@ -725,7 +717,6 @@ namespace Dalrazo.Bd
                            ,p_n_revision
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -766,7 +757,7 @@ namespace Dalrazo.Bd
       try
       {
         // p_capitulo comes before p_n_lin. Swapping them would still compile, since both are int?.
-        var l_resultado = l_DAME_GGOFELIN.Invoke(p_transaccion
+        return l_DAME_GGOFELIN.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_emp_cod
                            ,p_tip_vc
@@ -777,7 +768,6 @@ namespace Dalrazo.Bd
                            ,p_n_lin
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -816,7 +806,7 @@ namespace Dalrazo.Bd
       try
       {
         // Argument order must match the suffix: four text, one numeric, then two text.
-        var l_resultado = l_DAME_GGXCLASI.Invoke(p_transaccion
+        return l_DAME_GGXCLASI.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_emp_cod
                            ,p_tip_vc
@@ -825,7 +815,6 @@ namespace Dalrazo.Bd
                            ,p_tipo
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -864,7 +853,7 @@ namespace Dalrazo.Bd
       try
       {
         // Only errors raised by Invoke are wrapped with this source tag.
-        var l_resultado = l_DAME_GXOBSCAB.Invoke(p_transaccion
+        return l_DAME_GXOBSCAB.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_emp_cod
                            ,p_tip_vc
@@ -873,7 +862,6 @@ namespace Dalrazo.Bd
                            ,p_tipo
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -913,7 +901,7 @@ namespace Dalrazo.Bd
       {
         // p_n_docum comes before p_n_lin. Both are decimal?, so swapping them would go unnoticed
         // by the compiler.
-        var l_resultado = l_DAME_GXOBSLIN.Invoke(p_transaccion
+        return l_DAME_GXOBSLIN.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_emp_cod
                            ,p_tip_vc
@@ -923,7 +911,6 @@ namespace Dalrazo.Bd
                            ,p_tipo
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -962,7 +949,7 @@ namespace Dalrazo.Bd
       try
       {
         // Exceptions raised while the result is enumerated are outside this try.
-        var l_resultado = l_DAME_LISTA_DIRECCIONES.Invoke(p_transaccion
+        return l_DAME_LISTA_DIRECCIONES.Invoke(p_transaccion
                            ,p_empgrupo_cod
                            ,p_tip_vc
                            ,p_ggclipr_cod
@@ -971,7 +958,6 @@ namespace Dalrazo.Bd
                            ,p_culture_info
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -1005,12 +991,11 @@ namespace Dalrazo.Bd
       try
       {
         // Only errors raised by Invoke are wrapped with this source tag.
-        var l_resultado = l_DAME_RSOCCONDI.Invoke(p_transaccion
+        return l_DAME_RSOCCONDI.Invoke(p_transaccion
                            ,p_rsocial_cod
                            ,p_rsoccondi_cod
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
@@ -1044,11 +1029,10 @@ namespace Dalrazo.Bd
       try
       {
         // Exceptions raised while the caller enumerates the result are not wrapped here.
-        var l_resultado = l_DAME_RSOCIAL.Invoke(p_transaccion
+        return l_DAME_RSOCIAL.Invoke(p_transaccion
                            ,p_rsocial_cod
                            ,p_opciones
                           );
-        return l_resultado;
       }
       catch (Exception ex)
       {
